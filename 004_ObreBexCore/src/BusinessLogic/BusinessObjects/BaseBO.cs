@@ -1,0 +1,29 @@
+using CoolFramework.Core.Common;
+using CoolFramework.Core.Common.Helpers;
+using CoolFramework.Core.DAO;
+using CoolFramework.Core.DAO.Specification;
+using ObreBex.Core.BusinessLogic.Helpers;
+
+namespace ObreBex.Core.BusinessLogic.BusinessObjects
+{	
+    public abstract class BaseBO
+    {
+        private DBDataContext dd;
+
+        public DBDataContext DataContext { get { return dd; } private set { dd = value; } }
+
+        public BaseBO(DBDataContext context)
+        {
+            this.DataContext = context;
+        }
+       
+        /// <summary>
+        /// Returns the given object, or a new empty instance when it is null, so callers can fill
+        /// and save both cases through one path.
+        /// </summary>
+        public static T GetForSave<T>(T businessObject) where T : new()
+        {
+            return (T)(businessObject == null ? new T() : businessObject);
+        }
+    }
+}
