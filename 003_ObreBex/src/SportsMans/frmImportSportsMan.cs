@@ -145,6 +145,7 @@ namespace ObreBex.SportsMans
                     item.SportsmanData.Expedition = GetGridValue(row.Cells["Expedition"].Value);
                     item.SportsmanData.BirthNumber = GetGridValue(row.Cells["BirthNumber"].Value);
                     item.SportsmanData.CardNumber = GetGridValue(row.Cells["CardNumber"].Value);
+                    item.SportsmanData.Email = GetGridValue(row.Cells["Email"].Value);
 
                     // tady vygučím data !!
                     if (!item.Validate())

@@ -242,7 +242,7 @@ namespace ObreBex.SportsMens
             // CardNumber
             // 
             this.CardNumber.DataPropertyName = "CardNumber";
-            this.CardNumber.HeaderText = "Číslo karty";
+            this.CardNumber.HeaderText = "Číslo OP";
             this.CardNumber.Name = "CardNumber";
             this.CardNumber.ReadOnly = true;
             // 

@@ -133,7 +133,7 @@ namespace ObreBex.SportsMens
             this.label5.Name = "label5";
             this.label5.Size = new System.Drawing.Size(66, 13);
             this.label5.TabIndex = 8;
-            this.label5.Text = "Číslo karty";
+            this.label5.Text = "Číslo OP";
             // 
             // txtCardNumber
             // 
