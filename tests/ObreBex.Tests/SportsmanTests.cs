@@ -20,7 +20,7 @@ namespace ObreBex.Tests
         public void GeneratedBirthNumbersPassTheValidatorForBothSexes(int year, int month, int day)
         {
             DateTime date = new DateTime(year, month, day);
-            foreach (Sex sex in new[] { Sex.Man, Sex.Woman })
+            foreach (Sex sex in new[] { Sex.Male, Sex.Female })
             {
                 for (int serial = 0; serial < 20; serial++)
                 {

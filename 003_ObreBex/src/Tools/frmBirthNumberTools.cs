@@ -25,7 +25,7 @@ namespace ObreBex.Tools
         public static string GenerateBirthNumber(DateTime birthDate, Sex sex, int serial)
         {
             string number = string.Format("{0:00}{1:00}{2:00}{3:000}", birthDate.Year % 100,
-                birthDate.Month + (sex == Sex.Woman ? 50 : 0), birthDate.Day, serial % 1000);
+                birthDate.Month + (sex == Sex.Female ? 50 : 0), birthDate.Day, serial % 1000);
             if (birthDate.Year >= 1954)
             {
                 number += (long.Parse(number) % 11) % 10;
@@ -35,7 +35,7 @@ namespace ObreBex.Tools
 
         private void btnGenerate_Click(object sender, EventArgs e)
         {
-            txtGenerated.Text = GenerateBirthNumber(dtpBirthDate.Value, rbWoman.Checked ? Sex.Woman : Sex.Man, _Random.Next(1000));
+            txtGenerated.Text = GenerateBirthNumber(dtpBirthDate.Value, rbWoman.Checked ? Sex.Female : Sex.Male, _Random.Next(1000));
             txtBirthNumber.Text = txtGenerated.Text;
         }
 
@@ -45,7 +45,7 @@ namespace ObreBex.Tools
             if (result.Status)
             {
                 lblResult.Text = string.Format("{0}\nDatum narození: {1:d}, pohlaví: {2}", result.Description,
-                    result.Data.Date, result.Data.Sex == Sex.Woman ? "žena" : "muž");
+                    result.Data.Date, result.Data.Sex == Sex.Female ? "žena" : "muž");
             }
             else
             {
