@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using ObreBex.BusinessLogic.Helpers;
 using ObreBex.BusinessLogic.Printer;
-using ObreBex.BusinessLogic.Printer.PrintGroups;
 using ObreBex.BusinessLogic.PrintObjects;
 using ObreBex.Core.BusinessLogic.BusinessObjects;
 using ObreBex.Core.BusinessLogic.Helpers;

@@ -69,10 +69,10 @@ namespace CoolFramework.Core.Validation
         /// <summary>
         /// Muž
         /// </summary>
-        Man = 1,
+        Male = 1,
         /// <summary>
         /// Žena
         /// </summary>
-        Woman = 2
+        Female = 2
     }
 }

@@ -92,7 +92,7 @@ namespace CoolFramework.Core.Validation
 
                 if (res.Status == true)
                 {
-                    res.Data.Sex = Sex.Man;
+                    res.Data.Sex = Sex.Male;
                     // jednoduche cislo
                     if (res.Data.BeforeYear1954)
                     {
@@ -100,7 +100,7 @@ namespace CoolFramework.Core.Validation
                         if (Int32.Parse(res.Data.RawMonth) > 50)
                         {
                             res.Data.Month = Int32.Parse(res.Data.RawMonth) - 50;
-                            res.Data.Sex = Sex.Woman;
+                            res.Data.Sex = Sex.Female;
                         }
                         else
                         {
@@ -116,14 +116,14 @@ namespace CoolFramework.Core.Validation
                         if (Int32.Parse(res.Data.RawMonth) > 70)
                         {
                             res.Data.Month = Int32.Parse(res.Data.RawMonth) - 70;
-                            res.Data.Sex = Sex.Woman;
+                            res.Data.Sex = Sex.Female;
                         }
                         else
                         {
                             if (Int32.Parse(res.Data.RawMonth) > 50)
                             {
                                 res.Data.Month = Int32.Parse(res.Data.RawMonth) - 50;
-                                res.Data.Sex = Sex.Woman;
+                                res.Data.Sex = Sex.Female;
                             }
                             else
                             {

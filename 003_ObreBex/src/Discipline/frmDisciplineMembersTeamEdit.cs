@@ -8,7 +8,7 @@ using ObreBex.Core.BusinessLogic.Interfaces;
 using ObreBex.Core;
 using ObreBex.Core.BusinessLogic.BusinessObjects;
 using ObreBex.Core.Security;
-using ObreBex.Core.BusinessLogic.Interfaces.Refreshable;
+using static ObreBex.Core.BusinessLogic.Interfaces.Refreshable;
 using CoolFramework.Core.Helpers;
 using ObreBex.Core.BusinessLogic.Helpers;
 using ObreBex.BusinessLogic.Helpers;

@@ -233,7 +233,7 @@ namespace ObreBex.Discipline
                         printobject = new StartListPersonsPO(discipline);
                         break;
                     case DisciplineMembersEnum.Team:
-                    case DisciplineMembersEnum.TeamLeader:
+                    case DisciplineMembersEnum.PersonTeam:
                         printobject = new StartListTeamPO(discipline);
                         break;
                     default:
@@ -270,7 +270,7 @@ namespace ObreBex.Discipline
                         printobject = new ResultListPersonsPO(discipline);
                         break;
                     case DisciplineMembersEnum.Team:
-                    case DisciplineMembersEnum.TeamLeader:
+                    case DisciplineMembersEnum.PersonTeam:
                         printobject = new ResultListTeamPO(discipline);
                         break;
                     default:
@@ -306,7 +306,7 @@ namespace ObreBex.Discipline
                         // without a membership in this discipline.
                         frm = new frmScore(discipline, DBContextHelper.DataContext.fce_GetAllSportsmanForDiscipline(discipline.ID).Where(c => c.DiscMembId.HasValue).ToList());
                         break;
-                    case DisciplineMembersEnum.TeamLeader:
+                    case DisciplineMembersEnum.PersonTeam:
                     case DisciplineMembersEnum.Team:
                         // TeamLeader disciplines are scored per team, the same as Team.
                         frm = new frmScore(discipline, TeamBO.GetAllTeams(discipline).ToList());

@@ -193,7 +193,7 @@ namespace ObreBex.Score
 
             // In UserValue mode the best is whatever the user typed into the result input. It is
             // not computed from the attempts.
-            if (_Score.DISCIPLINE.DISCIPLINE_TYPE.Evaluate.Value == (int)ObreBex.Core.BusinessLogic.Enums.DisciplineTypeEvaluationEnum.UserValue)
+            if (_Score.DISCIPLINE.DISCIPLINE_TYPE.Evaluate.Value == (int)ObreBex.Core.BusinessLogic.Enums.DisciplineEvaluateEnum.Manual)
             {
                 _Score.Best = ((IUCTryValue)FindTryValueControl("ucResult")).TryValue;
             }
@@ -260,7 +260,7 @@ namespace ObreBex.Score
             panResult.Controls.Add(_UCResultControl);
             // The result is editable only in UserValue mode. Otherwise it only displays the
             // computed best.
-            if (_Score.DISCIPLINE.DISCIPLINE_TYPE.Evaluate.Value != (int)ObreBex.Core.BusinessLogic.Enums.DisciplineTypeEvaluationEnum.UserValue)
+            if (_Score.DISCIPLINE.DISCIPLINE_TYPE.Evaluate.Value != (int)ObreBex.Core.BusinessLogic.Enums.DisciplineEvaluateEnum.Manual)
             {
                 ((IUCTryValue)_UCResultControl).ReadOnly = true;
             }
@@ -330,7 +330,7 @@ namespace ObreBex.Score
             }
 
             // With evaluation None there is no result to show or enter.
-            if (_Score.DISCIPLINE.DISCIPLINE_TYPE.Evaluate.Value == (int)ObreBex.Core.BusinessLogic.Enums.DisciplineTypeEvaluationEnum.None)
+            if (_Score.DISCIPLINE.DISCIPLINE_TYPE.Evaluate.Value == (int)ObreBex.Core.BusinessLogic.Enums.DisciplineEvaluateEnum.None)
             {
                 _UCResultControl.Enabled = false;
             }
@@ -357,7 +357,7 @@ namespace ObreBex.Score
             }
 
             // With evaluation None the result field is left blank and null, whatever Best holds.
-            if (_Score.DISCIPLINE.DISCIPLINE_TYPE.Evaluate.Value != (int)ObreBex.Core.BusinessLogic.Enums.DisciplineTypeEvaluationEnum.None)
+            if (_Score.DISCIPLINE.DISCIPLINE_TYPE.Evaluate.Value != (int)ObreBex.Core.BusinessLogic.Enums.DisciplineEvaluateEnum.None)
             {
                 ((IUCTryValue)_UCResultControl).TryName = "Výsledek";                
                 ((IUCTryValue)_UCResultControl).TryValue = _Score.Best;

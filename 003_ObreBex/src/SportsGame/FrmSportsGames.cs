@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using ObreBex.Core;
 using ObreBex.Core.BusinessLogic.BusinessObjects;
 using ObreBex.Core.BusinessLogic.Helpers;
-using CoolFramework.Core.UpdateControlValues;
 using ObreBex.Core.BusinessLogic.Interfaces;
 
 namespace ObreBex.SportsGame

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using ObreBex.Core;
 using ObreBex.Core.BusinessLogic.BusinessObjects;
 using ObreBex.Core.BusinessLogic.Interfaces;
-using ObreBex.Core.BusinessLogic.Interfaces.Refreshable;
+using static ObreBex.Core.BusinessLogic.Interfaces.Refreshable;
 using ObreBex.Core.BusinessLogic.Helpers;
 using CoolFramework.Core.Helpers;
 using CoolFramework.Core.Validation;

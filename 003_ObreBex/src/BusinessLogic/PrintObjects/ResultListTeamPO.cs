@@ -87,7 +87,7 @@ namespace ObreBex.BusinessLogic.PrintObjects
 
           // For team-score disciplines the best column is written as an empty string rather than
           // omitted, so every row keeps the same set of values.
-          if (_Discipline.DISCIPLINE_TYPE.Evaluate.Value == (int)DisciplineEvaluate.TeamScore)
+          if (_Discipline.DISCIPLINE_TYPE.Evaluate.Value == (int)ObreBex.Core.BusinessLogic.Enums.DisciplineEvaluateEnum.None)
           {
             repeaterSection.SetValue("Score.Best", "");
           }
@@ -191,7 +191,7 @@ namespace ObreBex.BusinessLogic.PrintObjects
 
         // An empty value keeps the best column in place for team-score disciplines so that the
         // later points value stays under its header.
-        if (_Discipline.DISCIPLINE_TYPE.Evaluate.Value == (int)DisciplineEvaluate.TeamScore)
+        if (_Discipline.DISCIPLINE_TYPE.Evaluate.Value == (int)ObreBex.Core.BusinessLogic.Enums.DisciplineEvaluateEnum.None)
         {
           item.Values.Add(new Printer.AdvancedPrintEngine.AdvancedPrintData.ValueItemElement()
           {

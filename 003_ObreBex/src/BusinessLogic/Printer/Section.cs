@@ -4,7 +4,6 @@ using System.Text;
 
 namespace ObreBex.BusinessLogic.Printer
 {
-    using ObreBex.BusinessLogic.Printer.Tags;
 
     public class Section
     {

@@ -1,7 +1,3 @@
-using CoolFramework.Core.Common;
-using CoolFramework.Core.Common.Helpers;
-using CoolFramework.Core.DAO;
-using CoolFramework.Core.DAO.Specification;
 using ObreBex.Core.BusinessLogic.Helpers;
 
 namespace ObreBex.Core.BusinessLogic.BusinessObjects

@@ -1,9 +1,5 @@
 using System;
 
-using CoolFramework.Core.Common;
-using CoolFramework.Core.Common.Helpers;
-using CoolFramework.Core.DAO;
-using CoolFramework.Core.DAO.Specification;
 using System.Linq;
 using ObreBex.Core.BusinessLogic.Helpers;
 

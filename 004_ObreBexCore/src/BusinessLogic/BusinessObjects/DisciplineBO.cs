@@ -4,8 +4,6 @@ using CoolFramework.Core.Results;
 using System.Windows.Forms;
 using ObreBex.Core.BusinessLogic.Enums;
 using System.Linq;
-using CoolFramework.Core.Validation.RulesExecutor;
-using CoolFramework.Core.Validation.Rules;
 
 namespace ObreBex.Core.BusinessLogic.BusinessObjects
 {
@@ -82,6 +80,30 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
         {
             // First throws when no discipline has this Id.
             return DBContextHelper.DataContext.DISCIPLINEs.Where(d => d.ID == disciplineId).First();
+        }
+
+        /// <summary>
+        /// Vrací disciplíny sportovních her
+        /// </summary>
+        public static IQueryable<DISCIPLINE> GetDisciplines(SPORTSGAME sportsGame)
+        {
+            return DBContextHelper.DataContext.DISCIPLINEs.Where(d => d.SPORTSGAME_ID == sportsGame.ID).OrderBy(d => d.Name);
+        }
+
+        /// <summary>
+        /// Vrací disciplíny sportovních her, jejichž typ patří do dané skupiny kategorií
+        /// </summary>
+        public static IQueryable<DISCIPLINE> GetDisciplines(SPORTSGAME sportsGame, CATEGORY_GROUP categoryGroup)
+        {
+            return DBContextHelper.DataContext.DISCIPLINEs.Where(d => d.SPORTSGAME_ID == sportsGame.ID && d.DISCIPLINE_TYPE.CATEGORY_GROUP_ID == categoryGroup.ID).OrderBy(d => d.Name);
+        }
+
+        /// <summary>
+        /// Vrací disciplíny, do kterých je sportovec přihlášen
+        /// </summary>
+        public static IQueryable<DISCIPLINE> GetDisciplines(SPORTSMAN sportsman)
+        {
+            return DBContextHelper.DataContext.DISCIPLINEs.Where(d => d.DISCIPLINE_MEMBERs.Any(dm => dm.SPORTSMAN_ID == sportsman.ID));
         }
 
         /// <summary>

@@ -12,6 +12,11 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
 			return DBContextHelper.DataContext.DISCIPLINE_MEMBERs.Where(dm => dm.ID == disciplineMemberId).First();
 		}
 
+		public static IQueryable<DISCIPLINE_MEMBER> GetDisciplineMembers(DISCIPLINE discipline)
+		{
+			return DBContextHelper.DataContext.DISCIPLINE_MEMBERs.Where(dm => dm.DISCIPLINE_ID == discipline.ID);
+		}
+
 		public static IQueryable<DISCIPLINE_MEMBER> GetDisciplineMembers(DISCIPLINE discipline, DISCIPLINE_CATEGORy category)
 		{
 			IQueryable<DISCIPLINE_MEMBER> members = GetDisciplineMembers(discipline);

@@ -4,8 +4,6 @@ using ObreBex.Core.BusinessLogic.Helpers;
 using ObreBex.Core.BusinessLogic.Interfaces;
 using System.Data.Linq.SqlClient;
 using CoolFramework.Core.Results;
-using CoolFramework.Core.Contracts;
-using CoolFramework.Core.Contracts.Interface;
 using CoolFramework.Core.Helpers;
 using ObreBex.Core.Security;
 using System.Transactions;

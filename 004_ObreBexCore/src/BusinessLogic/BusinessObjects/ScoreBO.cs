@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using ObreBex.Core.BusinessLogic.DataObjects;
+using ObreBex.Core.BusinessLogic.Enums;
 using ObreBex.Core.BusinessLogic.Helpers;
 using ObreBex.Core.Security;
 
@@ -66,6 +67,81 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
             {
                 RecalculatePoints(discipline);
             }
+        }
+
+        /// <summary>
+        /// Returns the score with its discipline and its tries; the tries are created at the first
+        /// opening, one per try of the discipline type.
+        /// </summary>
+        public static SCORE GetFullScore(SCORE score)
+        {
+            if (score.DISCIPLINE == null && score.DISCIPLINE_ID.HasValue)
+            {
+                score.DISCIPLINE = DisciplineBO.GetDisciplne(score.DISCIPLINE_ID.Value);
+            }
+            ScoreTriesBO.GetScoreTryes(score);
+            return score;
+        }
+
+        /// <summary>
+        /// Recalculates points of the discipline: places 1 to 6 (Sequence) get points, per category
+        /// unless the discipline groups its categories; the other scores lose their points.
+        /// </summary>
+        public static void RecalculatePoints(DISCIPLINE discipline)
+        {
+            foreach (SCORE score in GetScoresForDiscipline(discipline))
+            {
+                score.Spots = null;
+            }
+
+            if (discipline.DISCIPLINE_TYPE.Members != (int)DisciplineMembersEnum.Person)
+            {
+                ComputePointsForSelectedScores(GetTopPlaces(GetResultListForTeams(discipline)));
+            }
+            else if (discipline.GroupSelectedCategories == true)
+            {
+                ComputePointsForSelectedScores(GetTopPlaces(GetResultListForDisciplineMember(discipline, null)));
+            }
+            else
+            {
+                // A category merged into another enabled one is ranked together with it.
+                var categories = DisciplineCategoryBO.GetCategories(discipline).Where(c => c.Enabled).ToList();
+                foreach (DISCIPLINE_CATEGORy category in categories.Where(first => !categories.Any(second => second.MERGED_CATEGORY_ID == first.CATEGORY_ID)))
+                {
+                    ComputePointsForSelectedScores(GetTopPlaces(GetResultListForDisciplineMember(discipline, category)));
+                }
+            }
+
+            DBContextHelper.DataContext.SubmitChanges();
+        }
+
+        private static IQueryable<SCORE> GetTopPlaces(IQueryable<SCORE> scores)
+        {
+            return scores.Where(s => s.Sequence.HasValue && s.Sequence <= 6);
+        }
+
+        /// <summary>
+        /// Scores of the discipline's members in the category (null = all members), by place
+        /// </summary>
+        public static IQueryable<SCORE> GetResultListForDisciplineMember(DISCIPLINE discipline, DISCIPLINE_CATEGORy category)
+        {
+            IQueryable<DISCIPLINE_MEMBER> members = category == null ? DisciplineMembersBO.GetDisciplineMembers(discipline) : DisciplineMembersBO.GetDisciplineMembers(discipline, category);
+            return from s in DBContextHelper.DataContext.SCOREs
+                   join dm in members on s.DISCIPLINE_MEMBERS_ID equals (int?)dm.ID
+                   orderby s.Sequence
+                   select s;
+        }
+
+        /// <summary>
+        /// Scores of the discipline's teams, by place
+        /// </summary>
+        public static IQueryable<SCORE> GetResultListForTeams(DISCIPLINE discipline)
+        {
+            return from s in DBContextHelper.DataContext.SCOREs
+                   join t in DBContextHelper.DataContext.TEAMs on s.TEAM_ID equals (int?)t.ID
+                   where t.DISCIPLINE_ID == discipline.ID
+                   orderby s.Sequence
+                   select s;
         }
 
         private static void ComputePointsForSelectedScores(IQueryable<SCORE> scoresTop6)

@@ -3,8 +3,6 @@ using ObreBex.Core.BusinessLogic.Helpers;
 using ObreBex.Core.BusinessLogic.Interfaces;
 using System.Data.Linq.SqlClient;
 using CoolFramework.Core.Results;
-using CoolFramework.Core.Contracts;
-using CoolFramework.Core.Contracts.Interface;
 using CoolFramework.Core.Helpers;
 using ObreBex.Core.Security;
 using System.Transactions;
@@ -54,6 +52,34 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
                              orderby sp.Name
                              select sp;
             return sportsmans;
+        }
+
+        /// <summary>
+        /// Vraci sportovce sportovnich her
+        /// </summary>
+        public static IQueryable<SPORTSMAN> GetAllSportsmans()
+        {
+            return GetAllSportsman(null);
+        }
+
+        /// <summary>
+        /// Vraci sportovce vypravy, pro null vsechny sportovce sportovnich her
+        /// </summary>
+        public static IQueryable<SPORTSMAN> GetAllSportsman(EXPEDITION expedition)
+        {
+            IQueryable<SPORTSMAN> sportsmans;
+            if (expedition == null)
+            {
+                sportsmans = from sp in DBContextHelper.DataContext.SPORTSMANs
+                             join ex in DBContextHelper.DataContext.EXPEDITIONs on sp.EXPEDITION_ID equals ex.ID
+                             where ex.SPORTSGAME_ID == Credentials.CurrentSportsGame.ID
+                             select sp;
+            }
+            else
+            {
+                sportsmans = DBContextHelper.DataContext.SPORTSMANs.Where(sp => sp.EXPEDITION_ID == expedition.ID);
+            }
+            return sportsmans.OrderBy(sp => sp.Surname).ThenBy(sp => sp.Name);
         }
 
         /// <summary>
@@ -215,7 +241,7 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
         {
             // The sportsman's disciplines are captured before deletion so their points can be
             // recalculated once the sportsman is gone.
-            IQueryable<DISCIPLINE> disciplines = DisciplineBO.GetDisciplines(sportsman);
+            var disciplines = DisciplineBO.GetDisciplines(sportsman).ToList();
 
             using (TransactionScope ts = new TransactionScope())
             {

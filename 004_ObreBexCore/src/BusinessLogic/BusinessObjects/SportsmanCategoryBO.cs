@@ -1,8 +1,6 @@
 using ObreBex.Core.BusinessLogic.Helpers;
 using ObreBex.Core.BusinessLogic.Interfaces;
 using CoolFramework.Core.Results;
-using CoolFramework.Core.Contracts;
-using CoolFramework.Core.Contracts.Interface;
 using CoolFramework.Core.Helpers;
 using System.Linq;
 using System.Data.Linq;
@@ -40,6 +38,17 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
 
             // Always false, even on success; callers cannot use the return value.
             return false;
+        }
+
+        /// <summary>
+        /// Kategorie sportovce ve skupine kategorii typu discipliny, jinak jeho vychozi kategorie
+        /// </summary>
+        public static CATEGORY GetCategoryForDiscipline(SPORTSMAN sportsman, DISCIPLINE discipline)
+        {
+            CATEGORY category = (from sc in DBContextHelper.DataContext.SPORTSMAN_CATEGORies
+                                 where sc.SPORTSMAN_ID == sportsman.ID && sc.CATEGORY.CATEGORYGROUP_ID == discipline.DISCIPLINE_TYPE.CATEGORY_GROUP_ID
+                                 select sc.CATEGORY).FirstOrDefault();
+            return category ?? sportsman.CATEGORY;
         }
 
         /// <summary>

@@ -15,6 +15,11 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
 
         }
 
+        public static IQueryable<TEAM_MEMBER> GetTeamMembers(TEAM team)
+        {
+            return DBContextHelper.DataContext.TEAM_MEMBERs.Where(tm => tm.TEAM_ID == team.ID);
+        }
+
         /// <summary>
         /// Makes the stored roster for the team match the given list: rows whose sportsman is
         /// absent are deleted, new sportsmen are inserted, and everything is submitted at once. A

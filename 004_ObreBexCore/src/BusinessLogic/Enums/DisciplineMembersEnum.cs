@@ -5,8 +5,8 @@ namespace ObreBex.Core.BusinessLogic.Enums
 	/// </summary>
 	public enum DisciplineMembersEnum
 	{
-		TeamAnonymous = 0,
-		Individual = 1,
-		Teams=2
+		Team = 0,
+		Person = 1,
+		PersonTeam=2
 	}
 }

@@ -5,8 +5,8 @@ namespace ObreBex.Core.BusinessLogic.Enums
 	/// </summary>
 	public enum DisciplineMetricsEnum
 	{
-		Time = 0,
-		Length = 1,
-		Ponts = 2
+		TimeInSeconds = 0,
+		LengthInCentimetres = 1,
+		Score = 2
 	}
 }

@@ -5,7 +5,7 @@ namespace ObreBex.Core.BusinessLogic.Enums
 	/// </summary>
 	public enum PrintListEvaluateEnum
 	{
-		Average=0,
-		Total=1		
+		AveragePoints=0,
+		TotalPoits=1		
 	}
 }

@@ -3,7 +3,7 @@ using System.Globalization;
 
 namespace ObreBex.Core.BusinessLogic.Helpers
 {
-    public class ConvertHelper
+    public static class ConvertHelper
     {
         /// <summary>
         /// Convert to INT
@@ -11,7 +11,7 @@ namespace ObreBex.Core.BusinessLogic.Helpers
         /// <param name="value"></param>
         /// <param name="defaultValue"></param>
         /// <returns></returns>
-        public static int ToInt32(string value, int defaultValue)
+        public static int ToInt32(this string value, int defaultValue = 0)
         {
             if (value == null)
                 return defaultValue;

@@ -58,9 +58,9 @@ namespace ObreBex.Core.BusinessLogic.Helpers
         {
             switch(printListEvaluate)
             {
-                case Enums.PrintListEvaluateEnum.Total:
+                case Enums.PrintListEvaluateEnum.TotalPoits:
                     return "Celkový počet bodů";
-                case Enums.PrintListEvaluateEnum.Average:
+                case Enums.PrintListEvaluateEnum.AveragePoints:
                     return "Průměrný počet bodů";
             }
 
@@ -126,11 +126,11 @@ namespace ObreBex.Core.BusinessLogic.Helpers
         {
             switch(members)
             {
-                case Enums.DisciplineMembersEnum.TeamAnonymous:
+                case Enums.DisciplineMembersEnum.Team:
                     return "Družstva (členové se neevidují)";
-                case Enums.DisciplineMembersEnum.Individual:
+                case Enums.DisciplineMembersEnum.Person:
                     return "Jednotlivci";
-                case Enums.DisciplineMembersEnum.Teams:
+                case Enums.DisciplineMembersEnum.PersonTeam:
                     return "Družstva";
             }
 
@@ -152,11 +152,11 @@ namespace ObreBex.Core.BusinessLogic.Helpers
         {
             switch (metric)
             {
-                case Enums.DisciplineMetricsEnum.Length:
+                case Enums.DisciplineMetricsEnum.LengthInCentimetres:
                     return "Vzdálenost";
-                case Enums.DisciplineMetricsEnum.Ponts:
+                case Enums.DisciplineMetricsEnum.Score:
                     return "Body";
-                case Enums.DisciplineMetricsEnum.Time:
+                case Enums.DisciplineMetricsEnum.TimeInSeconds:
                     return "Čas";
             }
 

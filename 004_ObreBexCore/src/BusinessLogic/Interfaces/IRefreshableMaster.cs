@@ -1,4 +1,3 @@
-using CoolFramework.Shared.Common;
 
 namespace ObreBex.Core.BusinessLogic.Interfaces
 {
