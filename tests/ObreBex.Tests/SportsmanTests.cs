@@ -31,5 +31,89 @@ namespace ObreBex.Tests
                 }
             }
         }
+
+        [Fact]
+        public void SavingSportsmanSetsHisCategoriesByAgeAndSex()
+        {
+            EXPEDITION expedition = NewGamesWithExpedition(10);
+            // category date 1.6.2025: a boy of 15, a woman of 35, a man of 45 (also a senior)
+            string[][] cases = { new[] { "100305/0004", "MJ" }, new[] { "905520/0000", "Z" }, new[] { "800101/1238", "M,S" } };
+            foreach (string[] c in cases)
+            {
+                SPORTSMAN sportsman = SaveSportsman(expedition, c[0]);
+                Assert.Equal(c[1].Split(',')[0], sportsman.CATEGORY.Code);
+                Assert.Equal(c[1], string.Join(",", DBContextHelper.DataContext.SPORTSMAN_CATEGORies
+                    .Where(sc => sc.SPORTSMAN_ID == sportsman.ID).Select(sc => sc.CATEGORY.Code).OrderBy(code => code)));
+            }
+        }
+
+        [Fact]
+        public void WrongBirthNumberIsRefused()
+        {
+            EXPEDITION expedition = NewGamesWithExpedition(10);
+            SPORTSMAN sportsman = new SPORTSMAN { EXPEDITION_ID = expedition.ID, Name = "Jan", Surname = "Chybný", BirthNumber = "800101/1234", IsActive = true };
+            Assert.False(SportsmanBO.SetDefaultCategory(sportsman));
+            Assert.Null(sportsman.CATEGORY);
+            SportsmanBO.Save(sportsman);
+            Assert.False(SportsmanBO.RecomputeBirthNumber(sportsman, true, true).Status);
+            Assert.False(sportsman.IsActive);
+        }
+
+        [Fact]
+        public void ImportOfARow()
+        {
+            EXPEDITION expedition = NewGamesWithExpedition(10);
+            ImportSportsmanItem item = new ImportSportsmanItem();
+            item.SportsmanData = new ImportSportsmanItemDO { Name = "Eva", Surname = "Nová", BirthNumber = "905520/0000", Expedition = expedition.Name };
+            Assert.True(item.Save());
+            SPORTSMAN saved = SportsmanBO.GetAllSportsman(expedition).Single();
+            Assert.Equal("Z", saved.CATEGORY.Code);
+
+            item.SportsmanData.Expedition = "Neznámá";
+            Assert.False(item.Validate());
+            Assert.Equal("Nexistující výprava", item.Message);
+        }
+
+        [Fact]
+        public void DeletingAnExpeditionDeletesItsSportsmen()
+        {
+            EXPEDITION expedition = NewGamesWithExpedition(10);
+            SaveSportsman(expedition, "800101/1238");
+            ExpeditionBO.Delete(expedition);
+            Assert.Equal(0, DBContextHelper.DataContext.EXPEDITIONs.Count(e => e.ID == expedition.ID));
+            Assert.Equal(0, DBContextHelper.DataContext.SPORTSMANs.Count(s => s.EXPEDITION_ID == expedition.ID));
+        }
+
+        // The edit form's save path.
+        private static SPORTSMAN SaveSportsman(EXPEDITION expedition, string birthNumber)
+        {
+            SPORTSMAN sportsman = new SPORTSMAN { EXPEDITION_ID = expedition.ID, Name = "Test", Surname = birthNumber, BirthNumber = birthNumber, IsActive = true };
+            SportsmanBO.SetDefaultCategory(sportsman);
+            SportsmanBO.ResetAllCategories(sportsman);
+            SportsmanBO.Save(sportsman);
+            return sportsman;
+        }
+
+        private static EXPEDITION NewGamesWithExpedition(int limit)
+        {
+            var db = DBContextHelper.DataContext;
+            SPORTSGAME games = new SPORTSGAME { Name = "Hry " + Guid.NewGuid().ToString("N").Substring(0, 8), CategoryDate = new DateTime(2025, 6, 1) };
+            db.SPORTSGAMEs.InsertOnSubmit(games);
+            db.SubmitChanges();
+            Credentials.CurrentSportsGame = games;
+            CATEGORY_GROUP main = CategoryGroupBO.GetDefaultCategoryGroup(games);
+            CATEGORY_GROUP seniors = new CATEGORY_GROUP { SPORTSGAME_ID = games.ID, Name = "Senioři" };
+            db.CATEGORY_GROUPs.InsertOnSubmit(seniors);
+            db.SubmitChanges();
+            db.CATEGORies.InsertAllOnSubmit(new[] {
+                new CATEGORY { CATEGORYGROUP_ID = main.ID, Code = "MJ", AgeFrom = 0, AgeTo = 17, Sex = (int)Sex.Male },
+                new CATEGORY { CATEGORYGROUP_ID = main.ID, Code = "M", AgeFrom = 18, AgeTo = 99, Sex = (int)Sex.Male },
+                new CATEGORY { CATEGORYGROUP_ID = main.ID, Code = "Z", AgeFrom = 0, AgeTo = 99, Sex = (int)Sex.Female },
+                new CATEGORY { CATEGORYGROUP_ID = seniors.ID, Code = "S", AgeFrom = 40, AgeTo = 99, Sex = (int)Sex.Male } });
+            EXPEDITION expedition = new EXPEDITION { SPORTSGAME_ID = games.ID, Name = "CZE", Limit = limit };
+            db.EXPEDITIONs.InsertOnSubmit(expedition);
+            db.SubmitChanges();
+            return expedition;
+        }
     }
 }

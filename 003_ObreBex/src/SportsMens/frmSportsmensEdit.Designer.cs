@@ -158,7 +158,7 @@ namespace ObreBex.SportsMens
             this.txtStartNumber.Name = "txtStartNumber";
             this.txtStartNumber.Size = new System.Drawing.Size(250, 20);
             this.txtStartNumber.TabIndex = 11;
-            this.txtStartNumber.MaxLength = 50;
+            this.txtStartNumber.MaxLength = 10;
             // 
             // label7
             // 
@@ -192,7 +192,7 @@ namespace ObreBex.SportsMens
             this.txtMail.Name = "txtMail";
             this.txtMail.Size = new System.Drawing.Size(250, 20);
             this.txtMail.TabIndex = 15;
-            this.txtMail.MaxLength = 100;
+            this.txtMail.MaxLength = 50;
             // 
             // label9
             // 
@@ -209,6 +209,7 @@ namespace ObreBex.SportsMens
             this.txtDescription.Name = "txtDescription";
             this.txtDescription.Size = new System.Drawing.Size(250, 60);
             this.txtDescription.TabIndex = 17;
+            this.txtDescription.MaxLength = 255;
             this.txtDescription.Multiline = true;
             // 
             // chkActive
