@@ -166,7 +166,7 @@ namespace ObreBex.SportsGame {
                 if (i < tries.Count)
                     tries[i].Name = name;
                 else
-                    disciplineType.DISCIPLINE_TRies.Add(new DISCIPLINE_TRy { TryNum = i + 1, Name = name });
+                    disciplineType.DISCIPLINE_TRies.Add(new DISCIPLINE_TRy { TryNum = i + 1, Name = name, Tsakt = DateTime.Now });
             }
             DBContextHelper.DataContext.DISCIPLINE_TRies.DeleteAllOnSubmit(tries.Skip(dgTries.Rows.Count));
 
