@@ -76,7 +76,7 @@ namespace ObreBex.SportsGame {
 
             try {
                 using (TransactionScope transaction = new TransactionScope()) {
-                    DBDataContext dc = DBContextHelper.DataContext;
+                    ObreBex.Core.DBDataContext dc = DBContextHelper.DataContext;
                     foreach (CATEGORY category in categoryGroup.CATEGORies)
                         dc.SPORTSMAN_CATEGORies.DeleteAllOnSubmit(category.SPORTSMAN_CATEGORies);
                     dc.CATEGORies.DeleteAllOnSubmit(categoryGroup.CATEGORies);

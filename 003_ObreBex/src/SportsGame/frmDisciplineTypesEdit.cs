@@ -90,7 +90,7 @@ namespace ObreBex.SportsGame {
 
         private void cmbMembers_SelectedIndexChanged(object sender, EventArgs e) {
             // Jednotlivci mají vždy jednoho člena
-            bool team = cmbMembers.SelectedIndex != (int)ObreBex.Core.BusinessLogic.Enums.DisciplineMembersEnum.Individual;
+            bool team = cmbMembers.SelectedIndex != (int)ObreBex.Core.BusinessLogic.Enums.DisciplineMembersEnum.Person;
             numMembersCount.Enabled = team;
             if (!team) numMembersCount.Value = 1;
         }
