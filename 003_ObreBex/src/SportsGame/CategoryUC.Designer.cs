@@ -52,7 +52,7 @@ namespace ObreBex.SportsGame {
             // lblCode
             // 
             this.lblCode.AutoSize = true;
-            this.lblCode.Location = new System.Drawing.Point(22, 8);
+            this.lblCode.Location = new System.Drawing.Point(20, 8);
             this.lblCode.Name = "lblCode";
             this.lblCode.Size = new System.Drawing.Size(28, 13);
             this.lblCode.TabIndex = 1;
@@ -60,16 +60,16 @@ namespace ObreBex.SportsGame {
             // 
             // txtCode
             // 
-            this.txtCode.Location = new System.Drawing.Point(54, 5);
+            this.txtCode.Location = new System.Drawing.Point(50, 5);
             this.txtCode.MaxLength = 10;
             this.txtCode.Name = "txtCode";
-            this.txtCode.Size = new System.Drawing.Size(50, 20);
+            this.txtCode.Size = new System.Drawing.Size(40, 20);
             this.txtCode.TabIndex = 2;
             // 
             // lblName
             // 
             this.lblName.AutoSize = true;
-            this.lblName.Location = new System.Drawing.Point(112, 8);
+            this.lblName.Location = new System.Drawing.Point(95, 8);
             this.lblName.Name = "lblName";
             this.lblName.Size = new System.Drawing.Size(41, 13);
             this.lblName.TabIndex = 3;
@@ -77,10 +77,10 @@ namespace ObreBex.SportsGame {
             // 
             // txtName
             // 
-            this.txtName.Location = new System.Drawing.Point(157, 5);
+            this.txtName.Location = new System.Drawing.Point(138, 5);
             this.txtName.MaxLength = 50;
             this.txtName.Name = "txtName";
-            this.txtName.Size = new System.Drawing.Size(190, 20);
+            this.txtName.Size = new System.Drawing.Size(150, 20);
             this.txtName.TabIndex = 4;
             // 
             // cmbSex
@@ -90,15 +90,15 @@ namespace ObreBex.SportsGame {
             this.cmbSex.Items.AddRange(new object[] {
             "Muž",
             "Žena"});
-            this.cmbSex.Location = new System.Drawing.Point(355, 5);
+            this.cmbSex.Location = new System.Drawing.Point(294, 5);
             this.cmbSex.Name = "cmbSex";
-            this.cmbSex.Size = new System.Drawing.Size(70, 21);
+            this.cmbSex.Size = new System.Drawing.Size(60, 21);
             this.cmbSex.TabIndex = 5;
             // 
             // lblFromAge
             // 
             this.lblFromAge.AutoSize = true;
-            this.lblFromAge.Location = new System.Drawing.Point(433, 8);
+            this.lblFromAge.Location = new System.Drawing.Point(360, 8);
             this.lblFromAge.Name = "lblFromAge";
             this.lblFromAge.Size = new System.Drawing.Size(42, 13);
             this.lblFromAge.TabIndex = 6;
@@ -106,15 +106,15 @@ namespace ObreBex.SportsGame {
             // 
             // numFromAge
             // 
-            this.numFromAge.Location = new System.Drawing.Point(481, 5);
+            this.numFromAge.Location = new System.Drawing.Point(405, 5);
             this.numFromAge.Name = "numFromAge";
-            this.numFromAge.Size = new System.Drawing.Size(45, 20);
+            this.numFromAge.Size = new System.Drawing.Size(40, 20);
             this.numFromAge.TabIndex = 7;
             // 
             // lblToAge
             // 
             this.lblToAge.AutoSize = true;
-            this.lblToAge.Location = new System.Drawing.Point(532, 8);
+            this.lblToAge.Location = new System.Drawing.Point(450, 8);
             this.lblToAge.Name = "lblToAge";
             this.lblToAge.Size = new System.Drawing.Size(22, 13);
             this.lblToAge.TabIndex = 8;
@@ -122,9 +122,9 @@ namespace ObreBex.SportsGame {
             // 
             // numToAge
             // 
-            this.numToAge.Location = new System.Drawing.Point(560, 5);
+            this.numToAge.Location = new System.Drawing.Point(472, 5);
             this.numToAge.Name = "numToAge";
-            this.numToAge.Size = new System.Drawing.Size(45, 20);
+            this.numToAge.Size = new System.Drawing.Size(40, 20);
             this.numToAge.TabIndex = 9;
             this.numToAge.Value = new decimal(new int[] {
             100,
