@@ -1,8 +1,11 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using CoolFramework.Core.Validation;
 using ObreBex.Core;
+using ObreBex.Core.BusinessLogic.BusinessObjects;
+using ObreBex.Core.BusinessLogic.Helpers;
 using ObreBex.SportsGame;
 using Xunit;
 
@@ -107,6 +110,72 @@ namespace ObreBex.Tests
                 m2.ToAge = 100;
                 Assert.True((bool)Call(form, "ValidateCategories"));
             }
+        }
+    }
+
+    /// <summary>
+    /// CategoryBO and discipline types saved through frmDisciplineTypesEdit, on the database.
+    /// </summary>
+    public class CategoryDbTests : DatabaseFixture
+    {
+        static CATEGORY_GROUP NewGroup()
+        {
+            SPORTSGAME sg = new SPORTSGAME { Name = "Hry " + Guid.NewGuid().ToString("N"), Tsakt = DateTime.Now };
+            CATEGORY_GROUP g = new CATEGORY_GROUP { SPORTSGAME = sg, Name = "Skupina", IsDefault = true, Tsakt = DateTime.Now };
+            DBContextHelper.DataContext.CATEGORY_GROUPs.InsertOnSubmit(g);
+            DBContextHelper.DataContext.SubmitChanges();
+            return g;
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        static void Save(frmDisciplineTypesEdit form)
+        {
+            typeof(frmDisciplineTypesEdit).GetMethod("Save", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+        }
+
+        [Fact]
+        public void SelectByAgeTakesBothBoundsAndSex()
+        {
+            CATEGORY_GROUP g = NewGroup();
+            DBContextHelper.DataContext.CATEGORies.InsertAllOnSubmit(new[] {
+                new CATEGORY { CATEGORYGROUP_ID = g.ID, Code = "M1", Sex = (int)Sex.Male, AgeFrom = 0, AgeTo = 34 },
+                new CATEGORY { CATEGORYGROUP_ID = g.ID, Code = "M2", Sex = (int)Sex.Male, AgeFrom = 35, AgeTo = 100 },
+                new CATEGORY { CATEGORYGROUP_ID = g.ID, Code = "Z1", Sex = (int)Sex.Female, AgeFrom = 0, AgeTo = 100 } });
+            DBContextHelper.DataContext.SubmitChanges();
+
+            Assert.Equal("M1", CategoryBO.SelectByAge(34, Sex.Male, g).Code);
+            Assert.Equal("M2", CategoryBO.SelectByAge(35, Sex.Male, g).Code);
+            Assert.Equal("Z1", CategoryBO.SelectByAge(34, Sex.Female, g).Code);
+            Assert.Null(CategoryBO.SelectByAge(101, Sex.Male, g));
+        }
+
+        [Fact]
+        public void DisciplineTypeIsSavedWithItsTries()
+        {
+            CATEGORY_GROUP g = NewGroup();
+            string name = "Skok " + g.ID;
+            using (frmDisciplineTypesEdit form = new frmDisciplineTypesEdit(g.SPORTSGAME))
+            {
+                Field<TextBox>(form, "txtName").Text = name;
+                Field<ComboBox>(form, "cmbMetric").SelectedIndex = 1;
+                Field<NumericUpDown>(form, "numTries").Value = 2;
+                Save(form);
+            }
+            DISCIPLINE_TYPE dt = new DisciplineTypeBO().GetDisciplineTypes(g.SPORTSGAME).Single(d => d.Name == name);
+            Assert.Equal(new object[] { g.ID, 1, 1, 2 }, new object[] { dt.CATEGORY_GROUP_ID, dt.METRIC_FORMAT.METRIC_ID, dt.Metric, dt.Tries });
+            Assert.Equal(new[] { "1. pokus", "2. pokus" }, DisciplineTriesBO.GetTries(dt).Select(t => t.Name).ToArray());
+
+            using (frmDisciplineTypesEdit form = new frmDisciplineTypesEdit(dt, g.SPORTSGAME))
+            {
+                Field<NumericUpDown>(form, "numTries").Value = 1;
+                Field<DataGridView>(form, "dgTries").Rows[0].Cells["TryName"].Value = "Jediný";
+                Save(form);
+            }
+            Assert.Equal(new[] { "Jediný" }, DisciplineTriesBO.GetTries(dt).Select(t => t.Name).ToArray());
         }
     }
 }

@@ -123,7 +123,9 @@ namespace ObreBex.SportsGame
         {
             if (GridHelper.IsOneRowSelected(dgData, true))
             {
-                new frmDisciplineTypesEdit(GridHelper.GetSeletedDataObject<DISCIPLINE_TYPE>(dgData), sportsGame) { MdiParent = MdiParent }.Show();
+                frmDisciplineTypesEdit frm = new frmDisciplineTypesEdit(GridHelper.GetSeletedDataObject<DISCIPLINE_TYPE>(dgData), sportsGame) { MdiParent = MdiParent };
+                frm.Show();
+                ObreBex.BusinessLogic.Helpers.FormHelper.SetAutoRefres(frm, this);
             }
         }
 
