@@ -167,7 +167,7 @@ namespace ObreBex
         {
             try
             {
-                string connString = System.Configuration.ConfigurationManager.ConnectionStrings["ObreBex.Properties.Settings.ObreBex"].ConnectionString;
+                string connString = System.Configuration.ConfigurationManager.ConnectionStrings["ObreBex.Core.Properties.Settings.ObreBex"].ConnectionString;
                 // Each pattern needs a ';' after its value, so a key in last place with no
                 // trailing ';' is not matched. The unmatched group's Value is then empty, and the
                 // label reads "DB Server: , Databáze: " with no error raised.

@@ -114,8 +114,9 @@ namespace SqlServerStandIn
 
         private static void Log(string tsql, string sql)
         {
-            if (Environment.GetEnvironmentVariable("STANDIN_SQL_LOG") != null)
-                Console.Error.WriteLine("-- T-SQL:\n" + tsql + "\n-- PostgreSQL:\n" + sql + "\n");
+            // STANDIN_SQL_LOG=file logs each statement before and after the rewrite.
+            string file = Environment.GetEnvironmentVariable("STANDIN_SQL_LOG");
+            if (file != null) System.IO.File.AppendAllText(file, "-- T-SQL:\n" + tsql + "\n-- PostgreSQL:\n" + sql + "\n\n");
         }
     }
 

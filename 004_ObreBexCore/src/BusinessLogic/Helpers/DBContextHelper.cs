@@ -13,7 +13,12 @@ namespace ObreBex.Core.BusinessLogic.Helpers
                 // Created lazily on first access, without any locking.
                 if (dataContext == null)
                 {
-                    dataContext = new DBDataContext();
+                    // The connection comes from the provider named in App.config (the SQL Server
+                    // stand-in here, System.Data.SqlClient against a real SQL Server).
+                    var setting = System.Configuration.ConfigurationManager.ConnectionStrings["ObreBex.Core.Properties.Settings.ObreBex"];
+                    var connection = System.Data.Common.DbProviderFactories.GetFactory(setting.ProviderName).CreateConnection();
+                    connection.ConnectionString = setting.ConnectionString;
+                    dataContext = new DBDataContext(connection);
                 }
 
                 return dataContext;
