@@ -1,6 +1,10 @@
 #!/bin/bash
-# The README's test command: PostgreSQL and the database up (scripts/db.sh), then build and run the tests.
+# The README's test command: PostgreSQL and the database up (scripts/db.sh), then build and run the
+# tests (under Xvfb when no display is set, since some tests build the program's forms).
 set -e
 cd "$(dirname "$0")/.."
 bash scripts/db.sh
-dotnet test ObreBex.slnx
+if [ -z "$DISPLAY" ]; then
+  exec xvfb-run -a dotnet test ObreBex.slnx
+fi
+exec dotnet test ObreBex.slnx
