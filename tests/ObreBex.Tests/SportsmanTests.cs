@@ -11,7 +11,7 @@ using Xunit;
 
 namespace ObreBex.Tests
 {
-    public class SportsmanTests
+    public class SportsmanTests : DatabaseFixture
     {
         [Theory]
         [InlineData(1950, 3, 15)]
