@@ -188,7 +188,6 @@ namespace ObreBex.SportsMans
             // 
             // dbData
             // 
-            this.dbData.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dbData.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.EnableWithoutHeaderText;
             this.dbData.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dbData.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
@@ -201,6 +200,7 @@ namespace ObreBex.SportsMans
             this.Expedition,
             this.StartNumber,
             this.State});
+            this.dbData.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dbData.ContextMenuStrip = this.contextMenuStrip1;
             this.dbData.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dbData.Location = new System.Drawing.Point(3, 28);
