@@ -29,6 +29,7 @@ namespace ObreBex.Expeditions
         {
             _Expedition = expedition;
             InitializeComponent();
+            Text = "Editace výpravy";
             new FormHelper(this).ComputeName(expedition.Name);
             txtName.Text = expedition.Name;
             txtShortCut.Text = expedition.ShortCut;

@@ -79,7 +79,7 @@ namespace ObreBex.SportsMens
             this.layoutMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
             this.layoutMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.layoutMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 40F));
-            this.layoutMain.Size = new System.Drawing.Size(760, 480);
+            this.layoutMain.Size = new System.Drawing.Size(760, 440);
             this.layoutMain.TabIndex = 0;
             // 
             // toolStrip1
@@ -310,7 +310,7 @@ namespace ObreBex.SportsMens
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(760, 480);
+            this.ClientSize = new System.Drawing.Size(760, 440);
             this.Controls.Add(this.layoutMain);
             this.MinimumSize = new System.Drawing.Size(500, 300);
             this.Name = "frmSportsmens";

@@ -46,6 +46,7 @@ namespace ObreBex.SportsMens
 
         private void ReadData()
         {
+            Text = "Editace sportovce";
             new FormHelper(this).ComputeName(_Sportsman.Surname + " " + _Sportsman.Name);
             txtName.Text = _Sportsman.Name;
             txtSurname.Text = _Sportsman.Surname;
