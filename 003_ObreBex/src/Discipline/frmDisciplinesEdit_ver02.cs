@@ -73,7 +73,7 @@ namespace ObreBex.Discipline
             ucCategories.SetDisciplineType(_Discipline);
             btnChangeCategories.Visible = _Discipline.DISCIPLINE_TYPE.Members.Value == 1;
             _CategoriesChanged = false;
-            _EnabledBefore = _Discipline.DISCIPLINE_CATEGORies.Where(c => c.Enabled).Select(c => c.CATEGORY_ID.Value).ToList();
+            _EnabledBefore = _Discipline.DISCIPLINE_CATEGORies.Where(c => c.Enabled).Select(c => c.CATEGORY_ID).ToList();
             _Loading = false;
         }
 

@@ -84,7 +84,7 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
         }
 
         /// <summary>
-        /// Recalculates points of the discipline: places 1 to 6 (Sequence) get points, per category
+        /// Recalculates places (Sequence) and points of the discipline: places 1 to 6 get points, per category
         /// unless the discipline groups its categories; the other scores lose their points.
         /// </summary>
         public static void RecalculatePoints(DISCIPLINE discipline)
@@ -92,15 +92,16 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
             foreach (SCORE score in GetScoresForDiscipline(discipline))
             {
                 score.Spots = null;
+                score.Sequence = null;
             }
 
             if (discipline.DISCIPLINE_TYPE.Members != (int)DisciplineMembersEnum.Person)
             {
-                ComputePointsForSelectedScores(GetTopPlaces(GetResultListForTeams(discipline)));
+                ComputeOrderAndPoints(discipline, GetResultListForTeams(discipline));
             }
             else if (discipline.GroupSelectedCategories == true)
             {
-                ComputePointsForSelectedScores(GetTopPlaces(GetResultListForDisciplineMember(discipline, null)));
+                ComputeOrderAndPoints(discipline, GetResultListForDisciplineMember(discipline, null));
             }
             else
             {
@@ -108,11 +109,29 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
                 var categories = DisciplineCategoryBO.GetCategories(discipline).Where(c => c.Enabled).ToList();
                 foreach (DISCIPLINE_CATEGORy category in categories.Where(first => !categories.Any(second => second.MERGED_CATEGORY_ID == first.CATEGORY_ID)))
                 {
-                    ComputePointsForSelectedScores(GetTopPlaces(GetResultListForDisciplineMember(discipline, category)));
+                    ComputeOrderAndPoints(discipline, GetResultListForDisciplineMember(discipline, category));
                 }
             }
 
             DBContextHelper.DataContext.SubmitChanges();
+        }
+
+        /// <summary>
+        /// Places (Sequence) by Best, equal values share a place (1, 2, 2, 4); a Best of 0 or none
+        /// means no result and no place. Time is won by the lowest value, length and score by the
+        /// highest.
+        /// </summary>
+        private static void ComputeOrderAndPoints(DISCIPLINE discipline, IQueryable<SCORE> scores)
+        {
+            bool lowerWins = discipline.DISCIPLINE_TYPE.Metric == (int)DisciplineMetricsEnum.TimeInSeconds;
+            var ranked = scores.Where(s => s.Best > 0).ToList().OrderBy(s => lowerWins ? s.Best : -s.Best).ToList();
+            for (int i = 0; i < ranked.Count; i++)
+            {
+                ranked[i].Sequence = i > 0 && ranked[i].Best == ranked[i - 1].Best ? ranked[i - 1].Sequence : i + 1;
+            }
+            DBContextHelper.DataContext.SubmitChanges();
+
+            ComputePointsForSelectedScores(GetTopPlaces(scores));
         }
 
         private static IQueryable<SCORE> GetTopPlaces(IQueryable<SCORE> scores)
