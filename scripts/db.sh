@@ -7,7 +7,8 @@ conn=$(grep -o 'Data Source=[^"]*' "$root/003_ObreBex/src/App.config" | head -1)
 port=$(sed -E 's/.*Data Source=[^,;]*,([0-9]+);.*/\1/' <<<"$conn")
 db=$(sed -E 's/.*Initial Catalog=([^;]+);.*/\1/' <<<"$conn")
 bin=/usr/lib/postgresql/15/bin
-data="$root/.pgdata"
+# Under /tmp so that the postgres user reaches it wherever the checkout lies.
+data="/tmp/obrebex-pgdata-$port"
 if ! "$bin/pg_isready" -q -h 127.0.0.1 -p "$port"; then
   if [ ! -f "$data/PG_VERSION" ]; then
     mkdir -p "$data" && chown postgres "$data" && chmod 700 "$data"
