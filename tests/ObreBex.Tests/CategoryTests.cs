@@ -1,0 +1,181 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CoolFramework.Core.Validation;
+using ObreBex.Core;
+using ObreBex.Core.BusinessLogic.BusinessObjects;
+using ObreBex.Core.BusinessLogic.Helpers;
+using ObreBex.SportsGame;
+using Xunit;
+
+namespace ObreBex.Tests
+{
+    /// <summary>
+    /// Category rules of CategoryUC, frmCategoryGroupsEdit and CategoryBO.
+    /// </summary>
+    public class CategoryTests
+    {
+        static CategoryUC Row(string code, Sex sex, int from, int to)
+        {
+            CategoryUC uc = new CategoryUC { Code = code, ForSex = sex, FromAge = from, ToAge = to, IsSelected = true };
+            uc.Name = code;
+            return uc;
+        }
+
+        static CategoryUC[] Rows(params CategoryUC[] rows)
+        {
+            foreach (CategoryUC r in rows) r.SetOtherCategories(rows);
+            return rows;
+        }
+
+        static object Call(object o, string method)
+        {
+            return o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, null);
+        }
+
+        static CategoryUC FormRow(frmCategoryGroupsEdit form, int n)
+        {
+            return (CategoryUC)typeof(frmCategoryGroupsEdit).GetField("categoryUC" + n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        [Fact]
+        public void OverlappingAgesAreRefusedOnlyWithinOneSex()
+        {
+            CategoryUC[] rows = Rows(Row("M1", Sex.Male, 0, 40), Row("M2", Sex.Male, 35, 100), Row("Z1", Sex.Female, 0, 100));
+            Assert.False(rows[1].ValidateControl());
+            Assert.True(rows[2].ValidateControl());
+            rows[0].IsSelected = false;
+            Assert.True(rows[1].ValidateControl());
+        }
+
+        [Fact]
+        public void FromAgeAboveToAgeIsRefused()
+        {
+            Assert.False(Rows(Row("M1", Sex.Male, 50, 40))[0].ValidateControl());
+        }
+
+        [Fact]
+        public void CodeMustBeFilledAndUnique()
+        {
+            CategoryUC[] rows = Rows(Row("M1", Sex.Male, 0, 40), Row("M1", Sex.Female, 0, 100));
+            Assert.False(rows[1].ValidateControl());
+            rows[1].Code = "";
+            Assert.False(rows[1].ValidateControl());
+        }
+
+        [Fact]
+        public void NameMustBeFilled()
+        {
+            CategoryUC row = Rows(Row("M1", Sex.Male, 0, 100))[0];
+            row.Name = "";
+            Assert.False(row.ValidateControl());
+        }
+
+        [Fact]
+        public void GetCategoryCarriesTheRow()
+        {
+            CATEGORY c = Row("Z2", Sex.Female, 30, 39).GetCategory();
+            Assert.Equal(new object[] { "Z2", "Z2", (int?)2, (int?)30, (int?)39 }, new object[] { c.Code, c.Name, c.Sex, c.AgeFrom, c.AgeTo });
+        }
+
+        [Fact]
+        public void DefaultCategoriesFormValidChains()
+        {
+            using (frmCategoryGroupsEdit form = new frmCategoryGroupsEdit(new SPORTSGAME()))
+            {
+                Call(form, "SetDefaultCategory");
+                Assert.Equal("Muži: 0 - 34", FormRow(form, 1).Name);
+                Assert.Equal(6, Enumerable.Range(1, 8).Count(i => FormRow(form, i).IsSelected));
+                Assert.True((bool)Call(form, "ValidateCategories"));
+            }
+        }
+
+        [Fact]
+        public void AgesMustChainFromZeroToHundredPerSex()
+        {
+            using (frmCategoryGroupsEdit form = new frmCategoryGroupsEdit(new SPORTSGAME()))
+            {
+                Assert.False((bool)Call(form, "ValidateCategories"));
+
+                CategoryUC m1 = FormRow(form, 1), m2 = FormRow(form, 2);
+                foreach (CategoryUC r in new[] { m1, m2 }) { r.IsSelected = true; r.ForSex = Sex.Male; r.Name = "x"; }
+                m1.Code = "M1"; m1.FromAge = 0; m1.ToAge = 34;
+                m2.Code = "M2"; m2.FromAge = 36; m2.ToAge = 100;
+                Assert.False((bool)Call(form, "ValidateCategories"));
+
+                m2.FromAge = 35; m2.ToAge = 90;
+                Assert.False((bool)Call(form, "ValidateCategories"));
+
+                m2.ToAge = 100;
+                Assert.True((bool)Call(form, "ValidateCategories"));
+            }
+        }
+    }
+
+    /// <summary>
+    /// CategoryBO and discipline types saved through frmDisciplineTypesEdit, on the database.
+    /// </summary>
+    public class CategoryDbTests : DatabaseFixture
+    {
+        static CATEGORY_GROUP NewGroup()
+        {
+            SPORTSGAME sg = new SPORTSGAME { Name = "Hry " + Guid.NewGuid().ToString("N"), Tsakt = DateTime.Now };
+            CATEGORY_GROUP g = new CATEGORY_GROUP { SPORTSGAME = sg, Name = "Skupina", IsDefault = true, Tsakt = DateTime.Now };
+            DBContextHelper.DataContext.CATEGORY_GROUPs.InsertOnSubmit(g);
+            DBContextHelper.DataContext.SubmitChanges();
+            return g;
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        static void Save(frmDisciplineTypesEdit form)
+        {
+            typeof(frmDisciplineTypesEdit).GetMethod("Save", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+        }
+
+        [Fact]
+        public void SelectByAgeTakesBothBoundsAndSex()
+        {
+            CATEGORY_GROUP g = NewGroup();
+            DBContextHelper.DataContext.CATEGORies.InsertAllOnSubmit(new[] {
+                new CATEGORY { CATEGORYGROUP_ID = g.ID, Code = "M1", Sex = (int)Sex.Male, AgeFrom = 0, AgeTo = 34 },
+                new CATEGORY { CATEGORYGROUP_ID = g.ID, Code = "M2", Sex = (int)Sex.Male, AgeFrom = 35, AgeTo = 100 },
+                new CATEGORY { CATEGORYGROUP_ID = g.ID, Code = "Z1", Sex = (int)Sex.Female, AgeFrom = 0, AgeTo = 100 } });
+            DBContextHelper.DataContext.SubmitChanges();
+
+            Assert.Equal("M1", CategoryBO.SelectByAge(34, Sex.Male, g).Code);
+            Assert.Equal("M2", CategoryBO.SelectByAge(35, Sex.Male, g).Code);
+            Assert.Equal("Z1", CategoryBO.SelectByAge(34, Sex.Female, g).Code);
+            Assert.Null(CategoryBO.SelectByAge(101, Sex.Male, g));
+        }
+
+        [Fact]
+        public void DisciplineTypeIsSavedWithItsTries()
+        {
+            CATEGORY_GROUP g = NewGroup();
+            string name = "Skok " + g.ID;
+            using (frmDisciplineTypesEdit form = new frmDisciplineTypesEdit(g.SPORTSGAME))
+            {
+                Field<TextBox>(form, "txtName").Text = name;
+                Field<ComboBox>(form, "cmbMetric").SelectedIndex = 1;
+                Field<NumericUpDown>(form, "numTries").Value = 2;
+                Save(form);
+            }
+            DISCIPLINE_TYPE dt = new DisciplineTypeBO().GetDisciplineTypes(g.SPORTSGAME).Single(d => d.Name == name);
+            Assert.Equal(new object[] { g.ID, 1, 1, 2 }, new object[] { dt.CATEGORY_GROUP_ID, dt.METRIC_FORMAT.METRIC_ID, dt.Metric, dt.Tries });
+            Assert.Equal(new[] { "1. pokus", "2. pokus" }, DisciplineTriesBO.GetTries(dt).Select(t => t.Name).ToArray());
+
+            using (frmDisciplineTypesEdit form = new frmDisciplineTypesEdit(dt, g.SPORTSGAME))
+            {
+                Field<NumericUpDown>(form, "numTries").Value = 1;
+                Field<DataGridView>(form, "dgTries").Rows[0].Cells["TryName"].Value = "Jediný";
+                Save(form);
+            }
+            Assert.Equal(new[] { "Jediný" }, DisciplineTriesBO.GetTries(dt).Select(t => t.Name).ToArray());
+        }
+    }
+}
