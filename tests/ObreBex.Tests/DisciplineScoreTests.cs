@@ -10,7 +10,7 @@ namespace ObreBex.Tests
 {
     public class DisciplineScoreTests : DatabaseFixture
     {
-        private static DBDataContext Db { get { return DBContextHelper.DataContext; } }
+        private static ObreBex.Core.DBDataContext Db { get { return DBContextHelper.DataContext; } }
 
         private EXPEDITION _Expedition;
         private CATEGORY _CatA, _CatB;
