@@ -211,6 +211,16 @@ namespace ObreBex.Discipline
             ReadData();
         }
 
+        private void dgData_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            // Mono never raises RowContextMenuStripNeeded, so a right click on a row supplies the
+            // menu here as well.
+            if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
+            {
+                dgData_RowContextMenuStripNeeded(sender, new DataGridViewRowContextMenuStripNeededEventArgs(e.RowIndex));
+            }
+        }
+
         private void contextMenuStrip_Closed(object sender, ToolStripDropDownClosedEventArgs e)
         {
             // The menu is taken off the grid once it closes. Clicks outside a row then show no

@@ -115,14 +115,14 @@ namespace ObreBex.Discipline
             // 
             this.ucCategories.Location = new System.Drawing.Point(380, 8);
             this.ucCategories.Name = "ucCategories";
-            this.ucCategories.Size = new System.Drawing.Size(220, 338);
+            this.ucCategories.Size = new System.Drawing.Size(240, 370);
             this.ucCategories.TabIndex = 8;
             // 
             // btnChangeCategories
             // 
             this.btnChangeCategories.Image = global::ObreBex.Properties.Resources.Properties;
             this.btnChangeCategories.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.btnChangeCategories.Location = new System.Drawing.Point(380, 350);
+            this.btnChangeCategories.Location = new System.Drawing.Point(383, 352);
             this.btnChangeCategories.Name = "btnChangeCategories";
             this.btnChangeCategories.Size = new System.Drawing.Size(140, 26);
             this.btnChangeCategories.TabIndex = 9;
@@ -180,7 +180,7 @@ namespace ObreBex.Discipline
             this.MaximizeBox = false;
             this.Name = "frmDisciplinesEdit_ver02";
             this.Text = "Disciplína";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmDisciplinesEdit_ver02_FormClosed);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmDisciplinesEdit_ver02_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

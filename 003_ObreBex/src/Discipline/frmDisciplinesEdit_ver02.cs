@@ -83,6 +83,7 @@ namespace ObreBex.Discipline
                 return;
 
             DISCIPLINE_TYPE type = (DISCIPLINE_TYPE)cmbDisciplineType.SelectedItem;
+            DetachNewCategories();
             if (_Discipline == null)
             {
                 ucCategories.SetDisciplineType(type);
@@ -119,16 +120,35 @@ namespace ObreBex.Discipline
                 return;
 
             _CategoriesChanged = true;
-            for (int i = 1; i <= 8; i++)
+            foreach (DisciplineCategoryWrapper wrapper in CategoryWrappers())
             {
-                CheckBox chk = (CheckBox)ucCategories.Controls.Find("chkCat" + i, true)[0];
-                if (chk.Tag != null)
-                {
-                    chk.Enabled = true;
-                    ((DisciplineCategoryWrapper)chk.Tag).MergedWithCombo.Enabled = chk.Checked && !ucCategories.IsSelectedCategoriesMerged;
-                }
+                wrapper.SourceCheckBox.Enabled = true;
+                wrapper.MergedWithCombo.Enabled = wrapper.SourceCheckBox.Checked && !ucCategories.IsSelectedCategoriesMerged;
             }
             ucCategories.Controls.Find("chkGroupSelectedCategories", true)[0].Enabled = true;
+        }
+
+        private IEnumerable<DisciplineCategoryWrapper> CategoryWrappers()
+        {
+            for (int i = 1; i <= 8; i++)
+            {
+                Control chk = ucCategories.Controls.Find("chkCat" + i, true)[0];
+                if (chk.Tag != null)
+                    yield return (DisciplineCategoryWrapper)chk.Tag;
+            }
+        }
+
+        /// <summary>
+        /// The categories the control creates for a type hang on their CATEGORY, so the shared
+        /// context would insert them at its next submit; unsaved ones are taken off.
+        /// </summary>
+        private void DetachNewCategories()
+        {
+            foreach (DisciplineCategoryWrapper wrapper in CategoryWrappers())
+            {
+                if (wrapper.DisciplineCategory.ID == 0 && wrapper.DisciplineCategory.DISCIPLINE == null)
+                    wrapper.DisciplineCategory.CATEGORY = null;
+            }
         }
 
         private void RevertCategories()
@@ -228,8 +248,9 @@ namespace ObreBex.Discipline
             Close();
         }
 
-        private void frmDisciplinesEdit_ver02_FormClosed(object sender, FormClosedEventArgs e)
+        private void frmDisciplinesEdit_ver02_FormClosing(object sender, FormClosingEventArgs e)
         {
+            DetachNewCategories();
             RevertCategories();
         }
 
