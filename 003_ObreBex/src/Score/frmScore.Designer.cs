@@ -29,7 +29,7 @@ namespace ObreBex.Score
         private void InitializeComponent()
         {
             this.lblHeader = new System.Windows.Forms.Label();
-            this.panRows = new System.Windows.Forms.FlowLayoutPanel();
+            this.panRows = new System.Windows.Forms.Panel();
             this.panFooter = new System.Windows.Forms.Panel();
             this.btnSave = new System.Windows.Forms.Button();
             this.btnStorno = new System.Windows.Forms.Button();
@@ -42,7 +42,7 @@ namespace ObreBex.Score
             this.lblHeader.Location = new System.Drawing.Point(0, 0);
             this.lblHeader.Name = "lblHeader";
             this.lblHeader.Padding = new System.Windows.Forms.Padding(6, 6, 0, 0);
-            this.lblHeader.Size = new System.Drawing.Size(1000, 26);
+            this.lblHeader.Size = new System.Drawing.Size(860, 26);
             this.lblHeader.TabIndex = 0;
             this.lblHeader.Text = "Disciplína";
             // 
@@ -50,10 +50,8 @@ namespace ObreBex.Score
             // 
             this.panRows.AutoScroll = true;
             this.panRows.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.panRows.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.panRows.Name = "panRows";
             this.panRows.TabIndex = 1;
-            this.panRows.WrapContents = false;
             // 
             // panFooter
             // 
@@ -61,7 +59,7 @@ namespace ObreBex.Score
             this.panFooter.Controls.Add(this.btnStorno);
             this.panFooter.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panFooter.Name = "panFooter";
-            this.panFooter.Size = new System.Drawing.Size(1000, 36);
+            this.panFooter.Size = new System.Drawing.Size(860, 36);
             this.panFooter.TabIndex = 2;
             // 
             // btnSave
@@ -82,7 +80,7 @@ namespace ObreBex.Score
             this.btnStorno.CausesValidation = false;
             this.btnStorno.Image = global::ObreBex.Properties.Resources.Close;
             this.btnStorno.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.btnStorno.Location = new System.Drawing.Point(899, 5);
+            this.btnStorno.Location = new System.Drawing.Point(759, 5);
             this.btnStorno.Name = "btnStorno";
             this.btnStorno.Size = new System.Drawing.Size(91, 26);
             this.btnStorno.TabIndex = 1;
@@ -94,7 +92,7 @@ namespace ObreBex.Score
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1000, 640);
+            this.ClientSize = new System.Drawing.Size(860, 430);
             this.Controls.Add(this.panRows);
             this.Controls.Add(this.panFooter);
             this.Controls.Add(this.lblHeader);
@@ -107,7 +105,7 @@ namespace ObreBex.Score
         #endregion
 
         private System.Windows.Forms.Label lblHeader;
-        private System.Windows.Forms.FlowLayoutPanel panRows;
+        private System.Windows.Forms.Panel panRows;
         private System.Windows.Forms.Panel panFooter;
         private System.Windows.Forms.Button btnSave;
         private System.Windows.Forms.Button btnStorno;

@@ -27,7 +27,7 @@ namespace ObreBex.Score
             foreach (fce_GetAllSportsmanForDisciplineResult s in sportsmen)
             {
                 Label lblPerson = new Label();
-                lblPerson.Size = new System.Drawing.Size(220, 140);
+                lblPerson.Size = new System.Drawing.Size(160, 80);
                 lblPerson.Text = string.Format("{0} {1} {2}\n{3}\nKategorie: {4}", s.StartNumber, s.Surname, s.Name, s.ExpedtionName, s.CatDiscNameStartFor ?? s.CatDiscName);
                 AddRow(lblPerson, ScoreBO.GetScore(DisciplineMembersBO.GetDisciplineMember(s.DiscMembId.Value)), false);
             }
@@ -64,8 +64,9 @@ namespace ObreBex.Score
             lblScore.AutoSize = true;
 
             result.Location = isTeam ? new System.Drawing.Point(0, member.Height + 4) : new System.Drawing.Point(member.Width + 4, 0);
-            lblScore.Location = new System.Drawing.Point(result.Right + 4, result.Top + 4);
-            row.Size = new System.Drawing.Size(lblScore.Left + 100, result.Bottom + 2);
+            lblScore.Location = isTeam ? new System.Drawing.Point(result.Right + 4, result.Top + 4) : new System.Drawing.Point(0, member.Height + 4);
+            row.Size = new System.Drawing.Size(result.Right + (isTeam ? 100 : 4), result.Bottom + 2);
+            row.Top = panRows.Controls.Count == 0 ? 0 : panRows.Controls[panRows.Controls.Count - 1].Bottom + 4;
             row.Controls.Add(member);
             row.Controls.Add(result);
             row.Controls.Add(lblScore);
