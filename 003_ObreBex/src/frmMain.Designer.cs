@@ -385,7 +385,6 @@ namespace ObreBex
             this.zálohováníToolStripMenuItem.Name = "zálohováníToolStripMenuItem";
             this.zálohováníToolStripMenuItem.Size = new System.Drawing.Size(234, 24);
             this.zálohováníToolStripMenuItem.Text = "Zálohování - NTBackup";
-            this.zálohováníToolStripMenuItem.Visible = false;
             this.zálohováníToolStripMenuItem.Click += new System.EventHandler(this.zalohovaniToolStripMenuItem_Click);
             // 
             // windowListToolStripMenuItem
