@@ -15,7 +15,7 @@ namespace ObreBex.BusinessLogic.Printer
         /// </summary>
         public PrintEngine(string templateName)
         {
-            this.TemplatePath = "" + Application.StartupPath + @"\PrintTemplates\" + templateName + ".htm";
+            this.TemplatePath = Path.Combine(Application.StartupPath, "PrintTemplates", templateName + ".htm");
             string xTemplateRaw = File.ReadAllText(TemplatePath);
 
             this.Pages = new PageCollection(xTemplateRaw);
@@ -29,7 +29,7 @@ namespace ObreBex.BusinessLogic.Printer
         {
             var xDIR = GetTMPDirecotryPath();
             var xFileName = System.Guid.NewGuid().ToString("N").ToUpper() + ".html";
-            var xPath = xDIR + "\\" + xFileName;
+            var xPath = Path.Combine(xDIR, xFileName);
 
             var xTMPDirInfo = new DirectoryInfo(xDIR);
 
@@ -66,7 +66,7 @@ namespace ObreBex.BusinessLogic.Printer
 
         static string GetTMPDirecotryPath()
         {
-            var xResult = "" + Application.StartupPath + @"\PrintTMP";
+            var xResult = Path.Combine(Application.StartupPath, "PrintTMP");
             return xResult;
         }
     }

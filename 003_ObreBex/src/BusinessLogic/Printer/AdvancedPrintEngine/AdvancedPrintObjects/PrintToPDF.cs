@@ -48,7 +48,7 @@ namespace ObreBex.BusinessLogic.Printer.AdvancedPrintEngine.AdvancedPrintObjects
                 // folder, for example "./fop" becomes StartupPath\fop.
                 if (fopRoot != null && fopRoot.StartsWith("./"))
                 {
-                    return Application.StartupPath + "\\" + fopRoot.Replace("./", "");
+                    return Path.Combine(Application.StartupPath, fopRoot.Replace("./", ""));
                 }
 
                 return fopRoot;
@@ -103,7 +103,7 @@ namespace ObreBex.BusinessLogic.Printer.AdvancedPrintEngine.AdvancedPrintObjects
             this.FOPRoot = ConfigurationManager.AppSettings["FOP_Root"];
             this.FOPRun = ConfigurationManager.AppSettings["FOP_Run"];
             this.FOPConfig = ConfigurationManager.AppSettings["FOP_Config"];
-            this.XSLTTemplatePath = Application.StartupPath + "\\PrintTemplates\\XSLT\\Template1.xslt";
+            this.XSLTTemplatePath = Path.Combine(Application.StartupPath, "PrintTemplates", "XSLT", "Template1.xslt");
         }
 
         public event GetFileToPrintDelegate GetFileToPrintEvent;
@@ -145,18 +145,16 @@ namespace ObreBex.BusinessLogic.Printer.AdvancedPrintEngine.AdvancedPrintObjects
             // names. Both files share the same base name.
             string tempGUID = Guid.NewGuid().ToString("N").ToUpper();
 
-            xmlFilePath = String.Format(@"{0}\{1}", GetTMPDirecotryPath(), tempGUID + ".xml");
+            xmlFilePath = Path.Combine(GetTMPDirecotryPath(), tempGUID + ".xml");
             xsltFilePath = XSLTTemplatePath;
-            outputFilePath = String.Format(@"{0}\{1}", GetTMPDirecotryPath(), tempGUID + ".pdf");
+            outputFilePath = Path.Combine(GetTMPDirecotryPath(), tempGUID + ".pdf");
 
             XElement printXml = printData.GetXml();
 
             printXml.Save(xmlFilePath);
 
             Process process = new Process();
-            // With UseShellExecute set to false, the whole string is used as the file name and no
-            // arguments are passed separately. It is not split into program and arguments.
-            process.StartInfo = new ProcessStartInfo(GetFOPCommand(xmlFilePath, xsltFilePath, outputFilePath));
+            process.StartInfo = new ProcessStartInfo(Path.Combine(FOPRoot, FOPRun), GetFOPCommand(xmlFilePath, xsltFilePath, outputFilePath));
             process.StartInfo.WorkingDirectory = FOPRoot;
             process.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
             process.StartInfo.UseShellExecute = false;
@@ -182,7 +180,7 @@ namespace ObreBex.BusinessLogic.Printer.AdvancedPrintEngine.AdvancedPrintObjects
         }
 
         /// <summary>
-        /// Form FOP command with given params
+        /// Form FOP command arguments with given params
         /// </summary>
         /// <param name="xmlFile">Source XML file</param>
         /// <param name="xsltFile">XSLT template for source XML file</param>
@@ -190,11 +188,9 @@ namespace ObreBex.BusinessLogic.Printer.AdvancedPrintEngine.AdvancedPrintObjects
         /// <returns></returns>
         private string GetFOPCommand(string xmlFile, string xsltFile, string outputFile)
         {
-            // Unlike the run file path, the config path has no separator added, so FOP_Config must
-            // start with one itself.
+            // The config path has no separator added, so FOP_Config must start with one itself.
             return String.Format(
-                   "{0} -xml {1} -xsl {2} -pdf {3} -c {4}",
-                   WrapPath(FOPRoot + "\\" + FOPRun),
+                   "-xml {0} -xsl {1} -pdf {2} -c {3}",
                    WrapPath(xmlFile),
                    WrapPath(xsltFile),
                    WrapPath(outputFile),
@@ -221,7 +217,7 @@ namespace ObreBex.BusinessLogic.Printer.AdvancedPrintEngine.AdvancedPrintObjects
         private string GetTMPDirecotryPath()
         {
             // Temporary XML and PDF files collect here and are not deleted by this class.
-            string tempDir = Application.StartupPath + "\\PrintTMP";
+            string tempDir = Path.Combine(Application.StartupPath, "PrintTMP");
 
             DirectoryInfo directoryInfo = new DirectoryInfo(tempDir);
             if (!directoryInfo.Exists)
