@@ -80,7 +80,7 @@ namespace ObreBex.Tests
         PRINTLIST MakePrintList(bool individual, int firstPositions)
         {
             var list = Add(new PRINTLIST { SPORTSGAME_ID = Credentials.CurrentSportsGame.ID, CATEGORY_GROUP_ID = group.ID, Name = "Pohár", Description = "Pohár města",
-                Individual = individual, Evaluate = (int)PrintListEvaluateEnum.Total, EvaluateCategory = individual ? 1 : 0, FirstPositions = firstPositions, AverageType = 2, AllDisciplineType = 0 });
+                Individual = individual, Evaluate = (int)PrintListEvaluateEnum.TotalPoits, EvaluateCategory = individual ? 1 : 0, FirstPositions = firstPositions, AverageType = 2, AllDisciplineType = 0 });
             Add(new PRINTLIST_DISCIPLINE { PRINTLIST_ID = list.ID, DISCIPLINE_ID = run.ID });
             return list;
         }

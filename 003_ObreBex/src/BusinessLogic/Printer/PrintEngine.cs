@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -15,7 +16,7 @@ namespace ObreBex.BusinessLogic.Printer
         /// </summary>
         public PrintEngine(string templateName)
         {
-            this.TemplatePath = Path.Combine(Application.StartupPath, "PrintTemplates", templateName + ".htm");
+            this.TemplatePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintTemplates", templateName + ".htm");
             string xTemplateRaw = File.ReadAllText(TemplatePath);
 
             this.Pages = new PageCollection(xTemplateRaw);
@@ -66,7 +67,7 @@ namespace ObreBex.BusinessLogic.Printer
 
         static string GetTMPDirecotryPath()
         {
-            var xResult = Path.Combine(Application.StartupPath, "PrintTMP");
+            var xResult = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintTMP");
             return xResult;
         }
     }

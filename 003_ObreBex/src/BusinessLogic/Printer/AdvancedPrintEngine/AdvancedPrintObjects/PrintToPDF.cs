@@ -45,10 +45,10 @@ namespace ObreBex.BusinessLogic.Printer.AdvancedPrintEngine.AdvancedPrintObjects
             get
             {
                 // A path starting with "./" in the config is taken as relative to the application
-                // folder, for example "./fop" becomes StartupPath\fop.
+                // folder, for example "./fop" becomes the program folder/fop.
                 if (fopRoot != null && fopRoot.StartsWith("./"))
                 {
-                    return Path.Combine(Application.StartupPath, fopRoot.Replace("./", ""));
+                    return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, fopRoot.Replace("./", ""));
                 }
 
                 return fopRoot;
@@ -103,7 +103,7 @@ namespace ObreBex.BusinessLogic.Printer.AdvancedPrintEngine.AdvancedPrintObjects
             this.FOPRoot = ConfigurationManager.AppSettings["FOP_Root"];
             this.FOPRun = ConfigurationManager.AppSettings["FOP_Run"];
             this.FOPConfig = ConfigurationManager.AppSettings["FOP_Config"];
-            this.XSLTTemplatePath = Path.Combine(Application.StartupPath, "PrintTemplates", "XSLT", "Template1.xslt");
+            this.XSLTTemplatePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintTemplates", "XSLT", "Template1.xslt");
         }
 
         public event GetFileToPrintDelegate GetFileToPrintEvent;
@@ -217,7 +217,7 @@ namespace ObreBex.BusinessLogic.Printer.AdvancedPrintEngine.AdvancedPrintObjects
         private string GetTMPDirecotryPath()
         {
             // Temporary XML and PDF files collect here and are not deleted by this class.
-            string tempDir = Path.Combine(Application.StartupPath, "PrintTMP");
+            string tempDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintTMP");
 
             DirectoryInfo directoryInfo = new DirectoryInfo(tempDir);
             if (!directoryInfo.Exists)
