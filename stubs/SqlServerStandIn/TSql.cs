@@ -35,7 +35,46 @@ namespace SqlServerStandIn
             sql = sb.ToString();
             // INSERT ... VALUES (...) SELECT CONVERT(Int,SCOPE_IDENTITY()) AS [value] -> INSERT ... RETURNING
             sql = Regex.Replace(sql, @"\s*;?\s*SELECT\s+CONVERT\(Int,\s*SCOPE_IDENTITY\(\)\)\s+AS\s+""value""", " RETURNING CAST(lastval() AS int) AS \"value\"", RegexOptions.IgnoreCase);
-            return Top(sql);
+            return Apply(Convert(Top(sql)));
+        }
+
+        private static int Close(string sql, int from)
+        {
+            int depth = 0;
+            for (int i = from; i < sql.Length; i++)
+            {
+                if (sql[i] == '(') depth++;
+                else if (sql[i] == ')' && --depth == 0) return i;
+            }
+            return sql.Length - 1;
+        }
+
+        /// <summary>CONVERT(Type,expr) -> CAST(expr AS Type).</summary>
+        private static string Convert(string sql)
+        {
+            Match m;
+            while ((m = Regex.Match(sql, @"\bCONVERT\((\w+(\(\d+(,\d+)?\))?),", RegexOptions.IgnoreCase)).Success)
+            {
+                int end = Close(sql, m.Index + 7);
+                sql = sql.Substring(0, m.Index) + "CAST(" + sql.Substring(m.Index + m.Length, end - m.Index - m.Length)
+                    + " AS " + m.Groups[1].Value + sql.Substring(end);
+            }
+            return sql;
+        }
+
+        /// <summary>CROSS APPLY -> CROSS JOIN LATERAL (plain CROSS JOIN before a bracketed join);
+        /// OUTER APPLY (q) AS "t" -> LEFT JOIN LATERAL (q) AS "t" ON true.</summary>
+        private static string Apply(string sql)
+        {
+            sql = Regex.Replace(sql, @"\bCROSS\s+APPLY\s*(\(\s*\()?", m => m.Groups[1].Success ? "CROSS JOIN " + m.Groups[1].Value : "CROSS JOIN LATERAL ");
+            Match m2;
+            while ((m2 = Regex.Match(sql, @"\bOUTER\s+APPLY\s*\(")).Success)
+            {
+                Match alias = new Regex(@"\G\s*AS\s+""\w+""").Match(sql, Close(sql, m2.Index + m2.Length - 1) + 1);
+                sql = sql.Substring(0, alias.Index + alias.Length) + " ON true" + sql.Substring(alias.Index + alias.Length);
+                sql = sql.Substring(0, m2.Index) + "LEFT JOIN LATERAL (" + sql.Substring(m2.Index + m2.Length);
+            }
+            return sql;
         }
 
         /// <summary>SELECT TOP (n) ... -> SELECT ... LIMIT n, the LIMIT closing the same (sub)query.</summary>

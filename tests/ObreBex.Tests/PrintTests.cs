@@ -130,7 +130,7 @@ namespace ObreBex.Tests
             MakeGames();
             Print(new SportsmanBestListPO(), "M1 - Muži", ">1<", "Novák Adam", "ALF", ">10<", ">2<", "Dvořák Bohuš", "Z1 - Ženy", "Malá Cecílie");
             // Alfa: 20 points of 2 entrants, Beta: 8 of 1.
-            Print(new ExpeditionBestListPO(), ">Alfa<", ">10<", ">Beta<", ">8<");
+            Print(new ExpeditionBestListPO(), ">Alfa<", ">20<", ">10.00<", ">Beta<", ">8.00<");
         }
 
         [Fact]
