@@ -313,7 +313,6 @@ namespace ObreBex
             this.pevnéSestavyToolStripMenuItem.Name = "pevnéSestavyToolStripMenuItem";
             this.pevnéSestavyToolStripMenuItem.Size = new System.Drawing.Size(203, 24);
             this.pevnéSestavyToolStripMenuItem.Text = "Pevné sestavy";
-            this.pevnéSestavyToolStripMenuItem.Visible = false;
             // 
             // nejlepšíSportovciToolStripMenuItem
             // 
