@@ -313,7 +313,6 @@ namespace ObreBex
             this.pevnéSestavyToolStripMenuItem.Name = "pevnéSestavyToolStripMenuItem";
             this.pevnéSestavyToolStripMenuItem.Size = new System.Drawing.Size(203, 24);
             this.pevnéSestavyToolStripMenuItem.Text = "Pevné sestavy";
-            this.pevnéSestavyToolStripMenuItem.Visible = false;
             // 
             // nejlepšíSportovciToolStripMenuItem
             // 
@@ -385,7 +384,6 @@ namespace ObreBex
             this.zálohováníToolStripMenuItem.Name = "zálohováníToolStripMenuItem";
             this.zálohováníToolStripMenuItem.Size = new System.Drawing.Size(234, 24);
             this.zálohováníToolStripMenuItem.Text = "Zálohování - NTBackup";
-            this.zálohováníToolStripMenuItem.Visible = false;
             this.zálohováníToolStripMenuItem.Click += new System.EventHandler(this.zalohovaniToolStripMenuItem_Click);
             // 
             // windowListToolStripMenuItem
