@@ -376,7 +376,6 @@ namespace ObreBex
             this.přepočetKategoriíToolStripMenuItem.Name = "přepočetKategoriíToolStripMenuItem";
             this.přepočetKategoriíToolStripMenuItem.Size = new System.Drawing.Size(234, 24);
             this.přepočetKategoriíToolStripMenuItem.Text = "Přepočet kategorií";
-            this.přepočetKategoriíToolStripMenuItem.Visible = false;
             this.přepočetKategoriíToolStripMenuItem.Click += new System.EventHandler(this.prepocetKategoriíToolStripMenuItem_Click);
             // 
             // zálohováníToolStripMenuItem

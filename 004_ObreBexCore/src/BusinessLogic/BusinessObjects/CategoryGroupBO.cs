@@ -38,7 +38,7 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
                 DBContextHelper.DataContext.SubmitChanges();
             }
 
-            return DBContextHelper.DataContext.CATEGORY_GROUPs.Where(catGroup => catGroup.SPORTSGAME_ID == sportsGame.ID).First();
+            return DBContextHelper.DataContext.CATEGORY_GROUPs.Where(catGroup => catGroup.SPORTSGAME_ID == sportsGame.ID && catGroup.IsDefault == true).First();
         }
 
 
