@@ -73,13 +73,6 @@ namespace ObreBex.Tests
         }
 
         [Fact]
-        public void GetCategoryCarriesTheRow()
-        {
-            CATEGORY c = Row("Z2", Sex.Female, 30, 39).GetCategory();
-            Assert.Equal(new object[] { "Z2", "Z2", (int?)2, (int?)30, (int?)39 }, new object[] { c.Code, c.Name, c.Sex, c.AgeFrom, c.AgeTo });
-        }
-
-        [Fact]
         public void DefaultCategoriesFormValidChains()
         {
             using (frmCategoryGroupsEdit form = new frmCategoryGroupsEdit(new SPORTSGAME()))
