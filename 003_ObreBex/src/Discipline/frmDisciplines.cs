@@ -40,6 +40,7 @@ namespace ObreBex.Discipline
         public frmDisciplines(SPORTSGAME sportsGame)
         {
             InitializeComponent();
+            GridHelper.ContextMenuOnRightClick(dgData, contextMenuStrip);
             // The field must be set before InitForm, because ReadData queries by this game.
             this.sportsGame = sportsGame;
             InitForm();
@@ -209,16 +210,6 @@ namespace ObreBex.Discipline
         private void toolStripButtonRefresh_Click(object sender, EventArgs e)
         {
             ReadData();
-        }
-
-        private void dgData_CellMouseDown(object sender, DataGridViewCellMouseEventArgs e)
-        {
-            // Mono never raises RowContextMenuStripNeeded, so a right click on a row supplies the
-            // menu here as well.
-            if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
-            {
-                dgData_RowContextMenuStripNeeded(sender, new DataGridViewRowContextMenuStripNeededEventArgs(e.RowIndex));
-            }
         }
 
         private void contextMenuStrip_Closed(object sender, ToolStripDropDownClosedEventArgs e)

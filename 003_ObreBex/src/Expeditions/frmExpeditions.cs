@@ -18,6 +18,7 @@ namespace ObreBex.Expeditions
         public frmExpeditions()
         {
             InitializeComponent();
+            GridHelper.ContextMenuOnRightClick(dgData, contextMenuStrip);
             lblSportsGameName.Text = Credentials.CurrentSportsGame.Name;
             ReadData();
         }

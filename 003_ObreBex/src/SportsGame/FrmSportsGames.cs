@@ -45,6 +45,7 @@ namespace ObreBex.SportsGame
         public frmSportsGames()
         {
             InitializeComponent();
+            GridHelper.ContextMenuOnRightClick(dgSportGames, contextMenuStrip1);
             ReadSportsGame();
         }
 
@@ -180,7 +181,6 @@ namespace ObreBex.SportsGame
             this.dgSportGames.AllowUserToDeleteRows = false;
             this.dgSportGames.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dgSportGames.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dgSportGames.ContextMenuStrip = this.contextMenuStrip1;
             this.dgSportGames.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.NameSG,
             this.Description,

@@ -53,6 +53,7 @@ namespace ObreBex.SportsGame
         public frmDisciplineTypes(SPORTSGAME sportsGame)
         {
             InitializeComponent();
+            GridHelper.ContextMenuOnRightClick(dgData, contextMenuStrip);
             disciplineTypeBO = new DisciplineTypeBO();
             this.sportsGame = sportsGame;
 

@@ -21,6 +21,7 @@ namespace ObreBex.SportsMens
         public frmSportsmens()
         {
             InitializeComponent();
+            GridHelper.ContextMenuOnRightClick(dgData, contextMenuStrip);
             lblSportsGameName.Text = Credentials.CurrentSportsGame.Name;
             ReadData();
         }

@@ -183,5 +183,20 @@ namespace ObreBex.Core.BusinessLogic.Helpers
             // outside this handler.
             dataGrid.ContextMenuStrip = contextMenu;
         }
+
+        /// <summary>
+        /// Mono never raises RowContextMenuStripNeeded, so a right click on a row attaches the menu
+        /// here the same way.
+        /// </summary>
+        public static void ContextMenuOnRightClick(DataGridView dataGrid, ContextMenuStrip contextMenu)
+        {
+            dataGrid.CellMouseDown += (sender, e) =>
+            {
+                if (e.Button == MouseButtons.Right && e.RowIndex >= 0)
+                {
+                    ContextMenuNeeded(dataGrid, contextMenu, new DataGridViewRowContextMenuStripNeededEventArgs(e.RowIndex));
+                }
+            };
+        }
     }
 }
