@@ -120,22 +120,7 @@ namespace ObreBex.Discipline
                 return;
 
             _CategoriesChanged = true;
-            foreach (DisciplineCategoryWrapper wrapper in CategoryWrappers())
-            {
-                wrapper.SourceCheckBox.Enabled = true;
-                wrapper.MergedWithCombo.Enabled = wrapper.SourceCheckBox.Checked && !ucCategories.IsSelectedCategoriesMerged;
-            }
-            ucCategories.Controls.Find("chkGroupSelectedCategories", true)[0].Enabled = true;
-        }
-
-        private IEnumerable<DisciplineCategoryWrapper> CategoryWrappers()
-        {
-            for (int i = 1; i <= 8; i++)
-            {
-                Control chk = ucCategories.Controls.Find("chkCat" + i, true)[0];
-                if (chk.Tag != null)
-                    yield return (DisciplineCategoryWrapper)chk.Tag;
-            }
+            ucCategories.EnableCategoryEditing();
         }
 
         /// <summary>
@@ -144,7 +129,7 @@ namespace ObreBex.Discipline
         /// </summary>
         private void DetachNewCategories()
         {
-            foreach (DisciplineCategoryWrapper wrapper in CategoryWrappers())
+            foreach (DisciplineCategoryWrapper wrapper in ucCategories.CategoryWrappers)
             {
                 if (wrapper.DisciplineCategory.ID == 0 && wrapper.DisciplineCategory.DISCIPLINE == null)
                     wrapper.DisciplineCategory.CATEGORY = null;

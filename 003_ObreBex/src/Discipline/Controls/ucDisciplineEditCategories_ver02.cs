@@ -423,6 +423,25 @@ namespace ObreBex.Discipline.Controls
 			get { return chkGroupSelectedCategories.Checked; }
 		}
 
+		public IEnumerable<DisciplineCategoryWrapper> CategoryWrappers
+		{
+			get { return categoryWrapper; }
+		}
+
+		/// <summary>
+		/// Unlocks the saved categories of an existing discipline, which SetDisciplineType(DISCIPLINE)
+		/// shows read-only.
+		/// </summary>
+		public void EnableCategoryEditing()
+		{
+			foreach (var dw in this.categoryWrapper)
+			{
+				dw.SourceCheckBox.Enabled = true;
+				dw.MergedWithCombo.Enabled = dw.SourceCheckBox.Checked && !IsSelectedCategoriesMerged;
+			}
+			chkGroupSelectedCategories.Enabled = true;
+		}
+
 		public void SetDisciplineType(DISCIPLINE_TYPE disciplineType)
 		{
 			ResetAll();

@@ -67,18 +67,7 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
         /// </summary>
         public static IQueryable<SPORTSMAN> GetAllSportsman(EXPEDITION expedition)
         {
-            IQueryable<SPORTSMAN> sportsmans;
-            if (expedition == null)
-            {
-                sportsmans = from sp in DBContextHelper.DataContext.SPORTSMANs
-                             join ex in DBContextHelper.DataContext.EXPEDITIONs on sp.EXPEDITION_ID equals ex.ID
-                             where ex.SPORTSGAME_ID == Credentials.CurrentSportsGame.ID
-                             select sp;
-            }
-            else
-            {
-                sportsmans = DBContextHelper.DataContext.SPORTSMANs.Where(sp => sp.EXPEDITION_ID == expedition.ID);
-            }
+            IQueryable<SPORTSMAN> sportsmans = expedition == null ? GetAllSportsmansRaw() : DBContextHelper.DataContext.SPORTSMANs.Where(sp => sp.EXPEDITION_ID == expedition.ID);
             return sportsmans.OrderBy(sp => sp.Surname).ThenBy(sp => sp.Name);
         }
 
