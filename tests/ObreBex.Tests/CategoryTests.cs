@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -6,6 +7,7 @@ using CoolFramework.Core.Validation;
 using ObreBex.Core;
 using ObreBex.Core.BusinessLogic.BusinessObjects;
 using ObreBex.Core.BusinessLogic.Helpers;
+using ObreBex.Core.Security;
 using ObreBex.SportsGame;
 using Xunit;
 
@@ -144,6 +146,47 @@ namespace ObreBex.Tests
             Assert.Equal("M2", CategoryBO.SelectByAge(35, Sex.Male, g).Code);
             Assert.Equal("Z1", CategoryBO.SelectByAge(34, Sex.Female, g).Code);
             Assert.Null(CategoryBO.SelectByAge(101, Sex.Male, g));
+        }
+
+        [Fact]
+        public void GroupMadeInThisRunIsDeletedWithItsCategoriesAndAGroupInUseIsRefused()
+        {
+            SPORTSGAME sg = NewGroup().SPORTSGAME;
+            Credentials.CurrentSportsGame = sg;
+            SPORTSMAN man = new SPORTSMAN { EXPEDITION = new EXPEDITION { SPORTSGAME = sg, Name = "CZE", Limit = 5 },
+                Name = "Jan", Surname = "Novák", BirthNumber = "800101/1238", Age = 45, Sex = (int)Sex.Male, IsActive = true };
+            DBContextHelper.DataContext.SPORTSMANs.InsertOnSubmit(man);
+            DBContextHelper.DataContext.SubmitChanges();
+            foreach (string name in new[] { "Nová", "Použitá" })
+            {
+                using (frmCategoryGroupsEdit form = new frmCategoryGroupsEdit(sg))
+                {
+                    Invoke(form, "SetDefaultCategory");
+                    Field<TextBox>(form, "txtCategoryName").Text = name;
+                    AnswerMessageBoxes(DialogResult.OK, () => Invoke(form, "SaveCategory"));
+                }
+            }
+            Func<string, CATEGORY_GROUP> group = name => DBContextHelper.DataContext.CATEGORY_GROUPs.Single(g => g.SPORTSGAME_ID == sg.ID && g.Name == name);
+            int made = group("Nová").ID, used = group("Použitá").ID;
+            DBContextHelper.DataContext.DISCIPLINE_TYPEs.InsertOnSubmit(new DISCIPLINE_TYPE { SPORTSGAME_ID = sg.ID, CATEGORY_GROUP_ID = used, Name = "Skok" });
+            DBContextHelper.DataContext.SubmitChanges();
+
+            using (frmCategoryGroups list = new frmCategoryGroups(sg))
+            {
+                Func<int, List<string>> delete = id =>
+                {
+                    DataGridView grid = Field<DataGridView>(list, "dgData");
+                    grid.ClearSelection();
+                    grid.Rows.Cast<DataGridViewRow>().Single(r => ((CATEGORY_GROUP)r.DataBoundItem).ID == id).Selected = true;
+                    return AnswerMessageBoxes(DialogResult.Yes, () => Invoke(list, "toolStripButtonDelete_Click"));
+                };
+                Assert.Equal(new[] { "Upozornění" }, delete(used));
+                Assert.Equal(new[] { "Potvrzení smazání", "Info" }, delete(made));
+            }
+            DBDataContext db = NewContext();
+            Assert.Equal(0, db.CATEGORY_GROUPs.Count(g => g.ID == made) + db.CATEGORies.Count(c => c.CATEGORYGROUP_ID == made));
+            Assert.Equal(6, db.CATEGORies.Count(c => c.CATEGORYGROUP_ID == used));
+            Assert.Equal(new[] { "M3" }, db.SPORTSMAN_CATEGORies.Where(sc => sc.SPORTSMAN_ID == man.ID).Select(sc => sc.CATEGORY.Code).ToArray());
         }
 
         [Fact]

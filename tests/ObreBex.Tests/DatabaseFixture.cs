@@ -1,11 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Data.Common;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
+using System.Windows.Forms;
 using ObreBex.Core;
 using ObreBex.Core.BusinessLogic.Helpers;
 using ObreBex.Core.Security;
@@ -39,6 +42,33 @@ namespace ObreBex.Tests
             DbConnection connection = DbProviderFactories.GetFactory(setting.ProviderName).CreateConnection();
             connection.ConnectionString = ConnectionString;
             return new ObreBex.Core.DBDataContext(connection);
+        }
+
+        /// <summary>Runs a form's handler, answering its message boxes; returns their captions.</summary>
+        protected static List<string> AnswerMessageBoxes(DialogResult answer, Action handler)
+        {
+            var captions = new List<string>();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        captions.Add(box.Text);
+                        box.DialogResult = answer;
+                    }
+                };
+                timer.Start();
+                handler();
+            }
+            return captions;
+        }
+
+        /// <summary>Calls a form's private method, such as a click handler.</summary>
+        protected static void Invoke(object form, string method)
+        {
+            MethodInfo m = form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance);
+            m.Invoke(form, m.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
         }
 
         private static string CreateDatabase()

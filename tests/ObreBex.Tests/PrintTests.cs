@@ -127,10 +127,12 @@ namespace ObreBex.Tests
         [Fact]
         public void BestListsRankSportsmenPerCategoryAndExpeditionsByAverage()
         {
+            // Another games' expedition stays out of this games' overall table.
+            Add(new EXPEDITION { SPORTSGAME_ID = Add(new SPORTSGAME { Name = "Jiné hry" }).ID, Name = "Gama", Limit = 5 });
             MakeGames();
             Print(new SportsmanBestListPO(), "M1 - Muži", ">1<", "Novák Adam", "ALF", ">10<", ">2<", "Dvořák Bohuš", "Z1 - Ženy", "Malá Cecílie");
             // Alfa: 20 points of 2 entrants, Beta: 8 of 1.
-            Print(new ExpeditionBestListPO(), ">Alfa<", ">20<", ">10.00<", ">Beta<", ">8.00<");
+            Assert.DoesNotContain("Gama", Print(new ExpeditionBestListPO(), ">Alfa<", ">20<", ">10.00<", ">Beta<", ">8.00<"));
         }
 
         [Fact]

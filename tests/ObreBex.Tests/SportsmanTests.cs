@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using CoolFramework.Core.Validation;
 using ObreBex.BusinessLogic.Import;
 using ObreBex.Core;
@@ -48,15 +50,25 @@ namespace ObreBex.Tests
         }
 
         [Fact]
-        public void WrongBirthNumberIsRefused()
+        public void RecomputeDeactivatesWrongBirthNumbersAndRecomputesTheOthers()
         {
             EXPEDITION expedition = NewGamesWithExpedition(10);
-            SPORTSMAN sportsman = new SPORTSMAN { EXPEDITION_ID = expedition.ID, Name = "Jan", Surname = "Chybný", BirthNumber = "800101/1234", IsActive = true };
-            Assert.False(SportsmanBO.SetDefaultCategory(sportsman));
-            Assert.Null(sportsman.CATEGORY);
-            SportsmanBO.Save(sportsman);
-            Assert.False(SportsmanBO.RecomputeBirthNumber(sportsman, true, true).Status);
-            Assert.False(sportsman.IsActive);
+            SPORTSMAN wrong = new SPORTSMAN { EXPEDITION_ID = expedition.ID, Name = "Jan", Surname = "Chybný", BirthNumber = "800101/1234", IsActive = true };
+            Assert.False(SportsmanBO.SetDefaultCategory(wrong));
+            Assert.Null(wrong.CATEGORY);
+            SportsmanBO.Save(wrong);
+            SPORTSMAN boy = SaveSportsman(expedition, "100305/0004");
+            // 18 on the new category date
+            Credentials.CurrentSportsGame.CategoryDate = new DateTime(2028, 6, 1);
+
+            using (frmRecomputeCategory form = new frmRecomputeCategory())
+            {
+                ((CheckBox)typeof(frmRecomputeCategory).GetField("chkDisable", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Checked = true;
+                Assert.Equal(new[] { "Info" }, AnswerMessageBoxes(DialogResult.OK, () => Invoke(form, "btnRecompute_Click")));
+            }
+            DBDataContext db = NewContext();
+            Assert.False(db.SPORTSMANs.Single(s => s.ID == wrong.ID).IsActive);
+            Assert.Equal("M", db.SPORTSMANs.Single(s => s.ID == boy.ID).CATEGORY.Code);
         }
 
         [Fact]
@@ -101,9 +113,15 @@ namespace ObreBex.Tests
             db.SPORTSGAMEs.InsertOnSubmit(games);
             db.SubmitChanges();
             Credentials.CurrentSportsGame = games;
-            CATEGORY_GROUP main = CategoryGroupBO.GetDefaultCategoryGroup(games);
+            // Groups as "Kategorie skupin" makes them, none marked default: the first is the main one.
+            CATEGORY_GROUP main = new CATEGORY_GROUP { SPORTSGAME_ID = games.ID, Name = "Hlavní" };
+            db.CATEGORY_GROUPs.InsertOnSubmit(main);
+            db.SubmitChanges();
             CATEGORY_GROUP seniors = new CATEGORY_GROUP { SPORTSGAME_ID = games.ID, Name = "Senioři" };
             db.CATEGORY_GROUPs.InsertOnSubmit(seniors);
+            db.SubmitChanges();
+            // renamed later: the main group stays the first
+            main.Name = "Základní";
             db.SubmitChanges();
             db.CATEGORies.InsertAllOnSubmit(new[] {
                 new CATEGORY { CATEGORYGROUP_ID = main.ID, Code = "MJ", AgeFrom = 0, AgeTo = 17, Sex = (int)Sex.Male },

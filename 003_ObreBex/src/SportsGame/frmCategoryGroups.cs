@@ -68,7 +68,9 @@ namespace ObreBex.SportsGame {
                 MsgHelper.WarningMessage("Výchozí skupinu kategorií nelze smazat");
                 return;
             }
-            if (categoryGroup.DISCIPLINE_TYPEs.Count > 0 || categoryGroup.PRINTLISTs.Count > 0) {
+            // Read from the database: the cached sets of a group made in this run are empty.
+            ObreBex.Core.DBDataContext dc = DBContextHelper.DataContext;
+            if (dc.DISCIPLINE_TYPEs.Any(dt => dt.CATEGORY_GROUP_ID == categoryGroup.ID) || dc.PRINTLISTs.Any(pl => pl.CATEGORY_GROUP_ID == categoryGroup.ID)) {
                 MsgHelper.WarningMessage("Skupinu kategorií používají typy disciplín nebo výsledkové listiny, nelze ji smazat");
                 return;
             }
@@ -76,10 +78,10 @@ namespace ObreBex.SportsGame {
 
             try {
                 using (TransactionScope transaction = new TransactionScope()) {
-                    ObreBex.Core.DBDataContext dc = DBContextHelper.DataContext;
-                    foreach (CATEGORY category in categoryGroup.CATEGORies)
-                        dc.SPORTSMAN_CATEGORies.DeleteAllOnSubmit(category.SPORTSMAN_CATEGORies);
-                    dc.CATEGORies.DeleteAllOnSubmit(categoryGroup.CATEGORies);
+                    var categories = CategoryBO.GetCategories(categoryGroup).ToList();
+                    foreach (CATEGORY category in categories)
+                        dc.SPORTSMAN_CATEGORies.DeleteAllOnSubmit(dc.SPORTSMAN_CATEGORies.Where(sc => sc.CATEGORY_ID == category.ID));
+                    dc.CATEGORies.DeleteAllOnSubmit(categories);
                     dc.CATEGORY_GROUPs.DeleteOnSubmit(categoryGroup);
                     dc.SubmitChanges();
                     transaction.Complete();

@@ -85,19 +85,21 @@
     <xsl:if test="ValueTableRow">
       <fo:table table-layout="fixed" width="100%" font-size="8pt">
         <fo:table-column column-width="proportional-column-width(1)"/>
-        <fo:table-column column-width="proportional-column-width(1)"/>
         <fo:table-body>
+          <!-- One cell a row: the label and its value run on in one block, so a narrow column wraps them. -->
           <xsl:for-each select="ValueTableRow">
             <fo:table-row>
               <xsl:if test="@Height != ''"><xsl:attribute name="height"><xsl:value-of select="@Height"/></xsl:attribute></xsl:if>
-              <xsl:for-each select="ValueTableColumn">
-                <fo:table-cell>
-                  <fo:block>
-                    <xsl:if test="@FontWeight != ''"><xsl:attribute name="font-weight"><xsl:value-of select="@FontWeight"/></xsl:attribute></xsl:if>
-                    <xsl:value-of select="."/>
-                  </fo:block>
-                </fo:table-cell>
-              </xsl:for-each>
+              <fo:table-cell>
+                <fo:block>
+                  <xsl:for-each select="ValueTableColumn">
+                    <fo:inline>
+                      <xsl:if test="@FontWeight != ''"><xsl:attribute name="font-weight"><xsl:value-of select="@FontWeight"/></xsl:attribute></xsl:if>
+                      <xsl:value-of select="."/>
+                    </fo:inline>
+                  </xsl:for-each>
+                </fo:block>
+              </fo:table-cell>
             </fo:table-row>
           </xsl:for-each>
         </fo:table-body>

@@ -25,7 +25,8 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
         public static CATEGORY_GROUP GetDefaultCategoryGroup(SPORTSGAME sportsGame) 
         {
             // A default group is inserted and submitted right away only when this sports game has
-            // no group marked default, so the query below finds at least one group.
+            // no group marked default, so the query below finds at least one group. The games'
+            // first group (by ID, the order SQL Server returns) is the default one.
             if(  DBContextHelper.DataContext.CATEGORY_GROUPs.Where(catGroup => catGroup.SPORTSGAME_ID == sportsGame.ID && catGroup.IsDefault == true).Count() == 0)
             {
                 CATEGORY_GROUP defaultGroup = new CATEGORY_GROUP();
@@ -38,7 +39,7 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
                 DBContextHelper.DataContext.SubmitChanges();
             }
 
-            return DBContextHelper.DataContext.CATEGORY_GROUPs.Where(catGroup => catGroup.SPORTSGAME_ID == sportsGame.ID && catGroup.IsDefault == true).First();
+            return DBContextHelper.DataContext.CATEGORY_GROUPs.Where(catGroup => catGroup.SPORTSGAME_ID == sportsGame.ID).OrderBy(catGroup => catGroup.ID).First();
         }
 
 

@@ -71,9 +71,10 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
                            select new { ExpeditionId = g.Key, TotalPoints = g.Sum(s => s.Spots), Members = (from c in g group c by c.DISCIPLINE_MEMBER.SPORTSMAN_ID).Count()};
 
 
-             // The left join keeps expeditions that have no scores, and they get zero points,
-             // members and average.
+             // The left join keeps the current games' expeditions that have no scores, and they
+             // get zero points, members and average.
              var expedition = from tabExpedition in DBContextHelper.DataContext.EXPEDITIONs
+                              where tabExpedition.SPORTSGAME_ID == Credentials.CurrentSportsGame.ID
                               join tabResults in tempResults on tabExpedition.ID equals tabResults.ExpeditionId into tbExpedition
                               from tabEmptyResult in tbExpedition.DefaultIfEmpty()
                               select new ExpeditionBestListDO
