@@ -127,11 +127,6 @@ namespace ObreBex.Tests
             return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
 
-        static void Save(frmDisciplineTypesEdit form)
-        {
-            typeof(frmDisciplineTypesEdit).GetMethod("Save", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
-        }
-
         [Fact]
         public void SelectByAgeTakesBothBoundsAndSex()
         {
@@ -199,7 +194,7 @@ namespace ObreBex.Tests
                 Field<TextBox>(form, "txtName").Text = name;
                 Field<ComboBox>(form, "cmbMetric").SelectedIndex = 1;
                 Field<NumericUpDown>(form, "numTries").Value = 2;
-                Save(form);
+                Invoke(form, "Save");
             }
             DISCIPLINE_TYPE dt = new DisciplineTypeBO().GetDisciplineTypes(g.SPORTSGAME).Single(d => d.Name == name);
             Assert.Equal(new object[] { g.ID, 1, 1, 2 }, new object[] { dt.CATEGORY_GROUP_ID, dt.METRIC_FORMAT.METRIC_ID, dt.Metric, dt.Tries });
@@ -209,7 +204,7 @@ namespace ObreBex.Tests
             {
                 Field<NumericUpDown>(form, "numTries").Value = 1;
                 Field<DataGridView>(form, "dgTries").Rows[0].Cells["TryName"].Value = "Jediný";
-                Save(form);
+                Invoke(form, "Save");
             }
             Assert.Equal(new[] { "Jediný" }, DisciplineTriesBO.GetTries(dt).Select(t => t.Name).ToArray());
         }
