@@ -34,7 +34,7 @@ namespace CoolFramework.Core.Helpers
                 {
                     string param = m.Groups["Param"].Value.TrimEnd(' ');
                     CmdLineArgument arg = new CmdLineArgument(param);
-                    args.Add(arg.Name.ToUpper(), arg);
+                    args[arg.Name.ToUpper()] = arg;
                 }
             }
 

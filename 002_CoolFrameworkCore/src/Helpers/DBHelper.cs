@@ -342,6 +342,8 @@ namespace CoolFramework.Core.Helpers
                 try
                 {
                     int.TryParse(da.SelectCommand.Parameters[SqlTotalRowsParam].Value.ToString(), out totalPages);
+                    int pageSize = (int)da.SelectCommand.Parameters[SqlPageSizeParam].Value;
+                    totalPages = (totalPages + pageSize - 1) / pageSize;
                 }
                 catch
                 {
@@ -360,16 +362,23 @@ namespace CoolFramework.Core.Helpers
         {
             cmd.Connection.Open();
             XmlNode singleNodeToReturn;
-            XmlReader xReader = cmd.ExecuteXmlReader();
-            if (xReader.Read())
+            XmlReader xReader = null;
+            try
             {
-                XmlDocument xd = new XmlDocument();
-                xd.LoadXml(xReader.ReadOuterXml());
-                singleNodeToReturn = xd.DocumentElement;
+                xReader = cmd.ExecuteXmlReader();
+                if (xReader.Read())
+                {
+                    XmlDocument xd = new XmlDocument();
+                    xd.LoadXml(xReader.ReadOuterXml());
+                    singleNodeToReturn = xd.DocumentElement;
+                }
+                else singleNodeToReturn = null;
             }
-            else singleNodeToReturn = null;
-            xReader.Close();
-            cmd.Connection.Close();
+            finally
+            {
+                if (xReader != null) xReader.Close();
+                cmd.Connection.Close();
+            }
 
             return singleNodeToReturn;
 
@@ -380,9 +389,9 @@ namespace CoolFramework.Core.Helpers
         /// </summary>
         public static T GetDBValue<T>(object dbData, T defaultValue)
         {
-            lock (dbData)
+            lock (dbData ?? DBNull.Value)
             {
-                if (dbData == DBNull.Value)
+                if (dbData == null || dbData == DBNull.Value)
                 {
                     return defaultValue;
                 }

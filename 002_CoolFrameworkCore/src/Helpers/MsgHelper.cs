@@ -67,7 +67,7 @@ namespace CoolFramework.Core.Helpers
         }
         private static string GetErrMessage(Exception ex)
         {
-            return ex == null ? "" : "- " + ex.Message + GetErrMessage(ex.InnerException) + "\n";
+            return ex == null ? "" : "- " + ex.Message + "\n" + GetErrMessage(ex.InnerException);
         }
         public static bool ConfirmDelete()
         {

@@ -42,7 +42,7 @@ namespace CoolFramework.Encryption
             {
                 bytesRead = inputStream.Read(buffer, 0, BufferSize);
                 cs.Write(buffer, 0, bytesRead);
-            } while (!!(bytesRead == BufferSize));
+            } while (bytesRead > 0);
 
             cs.Flush();
             cs.Close();
@@ -68,7 +68,7 @@ namespace CoolFramework.Encryption
                 bytesRead = cs.Read(buffer, 0, BufferSize);
                 truebytesRead += bytesRead;
                 outputStream.Write(buffer, 0, bytesRead);
-            } while (!!(bytesRead == BufferSize));
+            } while (bytesRead > 0);
 
             cs.Close();
             outputStream.SetLength(truebytesRead);
