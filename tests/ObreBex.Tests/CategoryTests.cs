@@ -150,7 +150,8 @@ namespace ObreBex.Tests
             Credentials.CurrentSportsGame = sg;
             SPORTSMAN man = new SPORTSMAN { EXPEDITION = new EXPEDITION { SPORTSGAME = sg, Name = "CZE", Limit = 5 },
                 Name = "Jan", Surname = "Novák", BirthNumber = "800101/1238", Age = 45, Sex = (int)Sex.Male, IsActive = true };
-            DBContextHelper.DataContext.SPORTSMANs.InsertOnSubmit(man);
+            SPORTSMAN woman = new SPORTSMAN { EXPEDITION = man.EXPEDITION, Name = "Eva", Surname = "Nová", BirthNumber = "905520/0000", Age = 35, Sex = (int)Sex.Female, IsActive = true };
+            DBContextHelper.DataContext.SPORTSMANs.InsertAllOnSubmit(new[] { man, woman });
             DBContextHelper.DataContext.SubmitChanges();
             foreach (string name in new[] { "Nová", "Použitá" })
             {
@@ -158,7 +159,10 @@ namespace ObreBex.Tests
                 {
                     Invoke(form, "SetDefaultCategory");
                     Field<TextBox>(form, "txtCategoryName").Text = name;
-                    AnswerMessageBoxes(DialogResult.OK, () => Invoke(form, "SaveCategory"));
+                    // "Nová" has men's categories only: the woman gets no category in it
+                    if (name == "Nová")
+                        foreach (CategoryUC c in Field<CategoryUC[]>(form, "categoryUC").Where(c => c.ForSex == Sex.Female)) c.IsSelected = false;
+                    Assert.Equal(new[] { "Uložení" }, AnswerMessageBoxes(DialogResult.OK, () => Invoke(form, "SaveCategory")));
                 }
             }
             Func<string, CATEGORY_GROUP> group = name => DBContextHelper.DataContext.CATEGORY_GROUPs.Single(g => g.SPORTSGAME_ID == sg.ID && g.Name == name);
@@ -182,6 +186,7 @@ namespace ObreBex.Tests
             Assert.Equal(0, db.CATEGORY_GROUPs.Count(g => g.ID == made) + db.CATEGORies.Count(c => c.CATEGORYGROUP_ID == made));
             Assert.Equal(6, db.CATEGORies.Count(c => c.CATEGORYGROUP_ID == used));
             Assert.Equal(new[] { "M3" }, db.SPORTSMAN_CATEGORies.Where(sc => sc.SPORTSMAN_ID == man.ID).Select(sc => sc.CATEGORY.Code).ToArray());
+            Assert.Equal(new[] { "Z2" }, db.SPORTSMAN_CATEGORies.Where(sc => sc.SPORTSMAN_ID == woman.ID).Select(sc => sc.CATEGORY.Code).ToArray());
         }
 
         [Fact]

@@ -65,7 +65,8 @@ namespace ObreBex.Tests
         public void BestTryFollowsTheTypesEvaluation(DisciplineEvaluateEnum evaluate, int expected)
         {
             var score = new SCORE { DISCIPLINE = new DISCIPLINE { DISCIPLINE_TYPE = new DISCIPLINE_TYPE { Evaluate = (int)evaluate } } };
-            var tries = new[] { 3m, 7m, 5m }.Select(v => new SCORE_TRy { Value = v }).ToArray();
+            // the second try has no value entered yet
+            var tries = new decimal?[] { 3m, null, 7m, 5m }.Select(v => new SCORE_TRy { Value = v }).ToArray();
 
             Assert.Equal(expected, ScoreTriesBO.ComputeBestTry(tries, score));
         }
@@ -84,6 +85,14 @@ namespace ObreBex.Tests
             var member = NewContext().DISCIPLINE_MEMBERs.Single(m => m.DISCIPLINE_ID == discipline.ID);
             Assert.Equal(sportsman.ID, member.SPORTSMAN_ID);
             Assert.Equal(_CatB.ID, member.CATEGORY_ID);
+
+            // turning category B off is refused, and the refusal names who is entered in it
+            var check = DisciplineCategoryBO.CheckDisciplineCategories(discipline, new[] { _CatB.ID });
+            Assert.False(check.Status);
+            Assert.Equal(new[] { "Novák" }, check.Data.Select(s => s.Surname).ToArray());
+            // a type change between two types that both lack Members goes by the teams
+            discipline.DISCIPLINE_TYPE.Members = null;
+            Assert.True(DisciplineBO.IsPossibleToChangeDisciplineType(discipline, new DISCIPLINE_TYPE { ID = -1 }).Status);
         }
 
         [Fact]

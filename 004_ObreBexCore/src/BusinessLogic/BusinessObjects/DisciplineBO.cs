@@ -34,12 +34,12 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
             }
 
             // Members is compared as a nullable value, so two types that both lack a value count
-            // as equal; the Members.Value calls below then throw for them.
+            // as equal and are checked as a group discipline below.
             if (discipline.DISCIPLINE_TYPE.Members == newDisciplineType.Members)
             {
                 // A Members value of 1 means an individual discipline, and its type cannot change
                 // once members are assigned.
-                if (discipline.DISCIPLINE_TYPE.Members.Value == 1)
+                if (discipline.DISCIPLINE_TYPE.Members == 1)
                 {
                     IQueryable<DISCIPLINE_MEMBER> disciplineMembers = DBContextHelper.DataContext.DISCIPLINE_MEMBERs.Where(dm => dm.DISCIPLINE_ID == discipline.ID);
 
@@ -51,7 +51,7 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
                 }
                 // Any value other than 1 means a group discipline, and its type cannot change once
                 // teams exist.
-                if (discipline.DISCIPLINE_TYPE.Members.Value != 1)
+                if (discipline.DISCIPLINE_TYPE.Members != 1)
                 {
                     IQueryable<TEAM> disciplineTeams = DBContextHelper.DataContext.TEAMs.Where(t => t.DISCIPLINE_ID == discipline.ID);
 

@@ -76,9 +76,9 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
 
                 string lSql = "\r\n                SELECT\r\n                        S.*\r\n                    FROM\r\n                        DISCIPLINE_MEMBERS DM\r\n                        JOIN SPORTSMAN S ON S.ID = DM.SPORTSMAN_ID\r\n                    WHERE\r\n                        DM.DISCIPLINE_ID = {0} \r\n                        AND DM.CATEGORY_ID IN (" + sb.ToString() + ")";
 
-                res.Data = DBContextHelper.DataContext.ExecuteQuery<SPORTSMAN>(lSql, lParams.ToArray()).AsQueryable<SPORTSMAN>();
-                // ExecuteQuery returns a sequence that can be read only once, so Count() here
-                // consumes it and Data cannot be enumerated again afterwards.
+                // ExecuteQuery returns a sequence that can be read only once, so it is read into a
+                // list and Data can be enumerated again after Count().
+                res.Data = DBContextHelper.DataContext.ExecuteQuery<SPORTSMAN>(lSql, lParams.ToArray()).ToList().AsQueryable<SPORTSMAN>();
                 res.Status = res.Data.Count() == 0;
             }
             else

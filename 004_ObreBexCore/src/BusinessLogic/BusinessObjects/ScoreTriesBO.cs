@@ -71,15 +71,14 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
 					break;
 
 				case DisciplineEvaluateEnum.Worst:
-					if (scoreTries != null && scoreTries.Length > 0)
+					if (scoreTries != null && scoreTries.Any(t => t.Value.HasValue))
 					{
-						// Worst and Average read every value directly, so each attempt must have a
-						// value here.
-						bestValue = scoreTries[0].Value.Value;
+						// Like Best, Worst and Average pass over attempts that have no value yet.
+						bestValue = scoreTries.First(t => t.Value.HasValue).Value.Value;
 
 						foreach (var scoreTry in scoreTries)
 						{
-							if (scoreTry.Value.Value < bestValue)
+							if (scoreTry.Value.HasValue && scoreTry.Value.Value < bestValue)
 							{
 								bestValue = scoreTry.Value.Value;							
 							}
@@ -89,15 +88,17 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
 
 				case DisciplineEvaluateEnum.Average:
 					decimal soucet=0;
+					int pocet=0;
 
-					foreach (var scoreTry in scoreTries)
+					foreach (var scoreTry in scoreTries.Where(t => t.Value.HasValue))
 					{
 						soucet += scoreTry.Value.Value;
+						pocet++;
 					}
-					if (scoreTries.Length > 0)
+					if (pocet > 0)
 					{
 						// For values 4, 5 and 9 the sum 18 divided by 3 gives 6.
-						bestValue = soucet / scoreTries.Length;
+						bestValue = soucet / pocet;
 					}
 					break;
 			}

@@ -137,8 +137,10 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
             if (birthNumberResult.Status)
             {
                 CATEGORY category = CategoryBO.SelectByAge(sportsman.Age.Value, (Sex)sportsman.Sex.Value, categoryGroup);
-                // Queued without submitting; the caller must call SubmitChanges.
-                SportsmanCategoryBO.Save(new SPORTSMAN_CATEGORY { CATEGORY = category, SPORTSMAN = sportsman }, false);
+                // Queued without submitting; the caller must call SubmitChanges. A sportsman whose
+                // age and sex match no category of the group gets no link, as in ResetAllCategories.
+                if (category != null)
+                    SportsmanCategoryBO.Save(new SPORTSMAN_CATEGORY { CATEGORY = category, SPORTSMAN = sportsman }, false);
             }
         }
 

@@ -36,8 +36,7 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
                 DBContextHelper.DataContext.SubmitChanges();
             }
 
-            // Always false, even on success; callers cannot use the return value.
-            return false;
+            return true;
         }
 
         /// <summary>
