@@ -57,6 +57,7 @@ namespace ObreBex
                     frm.Close();
                 }
             }
+            frmSports.Dispose();
         }
 
         /// <summary>
@@ -168,11 +169,10 @@ namespace ObreBex
             try
             {
                 string connString = System.Configuration.ConfigurationManager.ConnectionStrings["ObreBex.Core.Properties.Settings.ObreBex"].ConnectionString;
-                // Each pattern needs a ';' after its value, so a key in last place with no
-                // trailing ';' is not matched. The unmatched group's Value is then empty, and the
-                // label reads "DB Server: , Databáze: " with no error raised.
-                string servername = System.Text.RegularExpressions.Regex.Match(connString, @"Data\s+Source=(?<Source>[^;]+);", System.Text.RegularExpressions.RegexOptions.IgnoreCase).Groups["Source"].Value;
-                string databasename = System.Text.RegularExpressions.Regex.Match(connString, @"Initial\s+Catalog=(?<DB>[^;]+);", System.Text.RegularExpressions.RegexOptions.IgnoreCase).Groups["DB"].Value;
+                // Each value runs to the next ';' or to the end of the string. A missing key leaves
+                // the group's Value empty, and the label then shows an empty name with no error.
+                string servername = System.Text.RegularExpressions.Regex.Match(connString, @"Data\s+Source=(?<Source>[^;]+)", System.Text.RegularExpressions.RegexOptions.IgnoreCase).Groups["Source"].Value;
+                string databasename = System.Text.RegularExpressions.Regex.Match(connString, @"Initial\s+Catalog=(?<DB>[^;]+)", System.Text.RegularExpressions.RegexOptions.IgnoreCase).Groups["DB"].Value;
 
                 toolStripStatusLabelDatabase.Text = string.Format("DB Server: {0}, Databáze: {1}", servername, databasename);
             }

@@ -8,6 +8,7 @@ using ObreBex.Core;
 using ObreBex.Core.BusinessLogic.BusinessObjects;
 using ObreBex.Core.BusinessLogic.Helpers;
 using ObreBex.Core.Security;
+using ObreBex.Discipline.Controls;
 using ObreBex.SportsGame;
 using Xunit;
 
@@ -187,6 +188,40 @@ namespace ObreBex.Tests
             Assert.Equal(6, db.CATEGORies.Count(c => c.CATEGORYGROUP_ID == used));
             Assert.Equal(new[] { "M3" }, db.SPORTSMAN_CATEGORies.Where(sc => sc.SPORTSMAN_ID == man.ID).Select(sc => sc.CATEGORY.Code).ToArray());
             Assert.Equal(new[] { "Z2" }, db.SPORTSMAN_CATEGORies.Where(sc => sc.SPORTSMAN_ID == woman.ID).Select(sc => sc.CATEGORY.Code).ToArray());
+        }
+
+        [Fact]
+        public void DisciplineCategoriesFollowTheirCheckboxesAndMergesIntoDifferentCategoriesAgree()
+        {
+            CATEGORY_GROUP g = NewGroup();
+            for (int i = 1; i <= 4; i++)
+                DBContextHelper.DataContext.CATEGORies.InsertOnSubmit(new CATEGORY { CATEGORYGROUP_ID = g.ID, Code = "M" + i, Sex = (int)Sex.Male, AgeFrom = i * 10, AgeTo = i * 10 + 9 });
+            DISCIPLINE_TYPE type = new DISCIPLINE_TYPE { SPORTSGAME_ID = g.SPORTSGAME_ID, CATEGORY_GROUP_ID = g.ID, Name = "Běh", Members = 1 };
+            DBContextHelper.DataContext.DISCIPLINE_TYPEs.InsertOnSubmit(type);
+            DBContextHelper.DataContext.SubmitChanges();
+            Func<int, int> id = i => DBContextHelper.DataContext.CATEGORies.Single(c => c.CATEGORYGROUP_ID == g.ID && c.Code == "M" + i).ID;
+
+            using (Form form = new Form())
+            using (ucDisciplineEditCategories_ver02 uc = new ucDisciplineEditCategories_ver02())
+            {
+                form.Controls.Add(uc);
+                form.Show();
+                uc.SetDisciplineType(type);
+                for (int i = 1; i <= 4; i++) Field<CheckBox>(uc, "chkCat" + i).Checked = true;
+                // M1 into M2 and M3 into M4: two targets, no conflict
+                Field<ComboBox>(uc, "cmbCat1Merged").SelectedValue = id(2);
+                Field<ComboBox>(uc, "cmbCat3Merged").SelectedValue = id(4);
+                Assert.True(uc.CheckMergedCategories());
+                Field<ComboBox>(uc, "cmbCat1Merged").SelectedIndex = 0;
+                Field<ComboBox>(uc, "cmbCat3Merged").SelectedIndex = 0;
+
+                // with all selected merged, unticking M2 still turns it off
+                Field<CheckBox>(uc, "chkGroupSelectedCategories").Checked = true;
+                Field<CheckBox>(uc, "chkCat2").Checked = false;
+                DISCIPLINE discipline = new DISCIPLINE { DISCIPLINE_TYPE = type };
+                uc.SetDisciplineToDisciplineCategory(discipline);
+                Assert.Equal(new[] { true, false, true, true }, discipline.DISCIPLINE_CATEGORies.OrderBy(dc => dc.CATEGORY.Code).Select(dc => dc.Enabled).ToArray());
+            }
         }
 
         [Fact]

@@ -1,9 +1,12 @@
 using System;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using ObreBex.Core;
 using ObreBex.Core.BusinessLogic.BusinessObjects;
 using ObreBex.Core.BusinessLogic.Enums;
 using ObreBex.Core.BusinessLogic.Helpers;
+using ObreBex.Score;
 using Xunit;
 
 namespace ObreBex.Tests
@@ -69,6 +72,16 @@ namespace ObreBex.Tests
             var tries = new decimal?[] { 3m, null, 7m, 5m }.Select(v => new SCORE_TRy { Value = v }).ToArray();
 
             Assert.Equal(expected, ScoreTriesBO.ComputeBestTry(tries, score));
+        }
+
+        [Fact]
+        public void TimeTryFractionIsAPartOfASecond()
+        {
+            using (var uc = new ucTimePart())
+            {
+                ((Control)typeof(ucTimePart).GetField("txtValue", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(uc)).Text = "01:03,5";
+                Assert.Equal(63500m, uc.TryValue);
+            }
         }
 
         [Fact]

@@ -106,6 +106,12 @@ namespace ObreBex.Tests
             MakeGames();
             Print(new StartListPersonsPO(run), "Startovní listina - Běh", "M1", "SNovák", "Novák Adam", "Alfa", "1. pokus", "Dvořák Bohuš", "Z1", "Malá Cecílie");
             Print(new StartListTeamPO(relay), "Tým A", "Malá&nbsp;Cecílie", "Novák&nbsp;Adam", "Alfa", "Tým B", "Dvořák&nbsp;Bohuš");
+
+            // Z1 merged into M1: one page headed by both, none of Z1's own
+            DBContextHelper.DataContext.DISCIPLINE_CATEGORies.Single(dc => dc.DISCIPLINE_ID == run.ID && dc.CATEGORY.Code == "M1").MERGED_CATEGORY_ID =
+                DBContextHelper.DataContext.DISCIPLINE_CATEGORies.Single(dc => dc.DISCIPLINE_ID == run.ID && dc.CATEGORY.Code == "Z1").CATEGORY_ID;
+            DBContextHelper.DataContext.SubmitChanges();
+            Assert.DoesNotContain("page-break-before", Print(new StartListPersonsPO(run), "M1 a Z1 (sloučení kategorií)", "Novák Adam"));
         }
 
         [Fact]
@@ -169,6 +175,12 @@ namespace ObreBex.Tests
 
             Assert.Equal("<h>title</h>[a(b1{c1}{&nbsp;})(b2)]<div style=\"page-break-before: always\">&nbsp;</div>[x]", pages.GetPrintableHTML());
             Assert.Throws<Exception>(() => new Section("no repeater").Repeater);
+
+            // a template without page marks: every page is the whole template
+            var plain = new PageCollection("<p>$A;</p>");
+            plain.CreatePage().Section.SetValue("A", "a");
+            plain.CreatePage().Section.SetValue("A", "b");
+            Assert.Equal("<p>a</p><div style=\"page-break-before: always\">&nbsp;</div><p>b</p>", plain.GetPrintableHTML());
         }
     }
 }

@@ -8,6 +8,7 @@ using ObreBex.Core;
 using ObreBex.Core.BusinessLogic.BusinessObjects;
 using ObreBex.Core.BusinessLogic.Helpers;
 using ObreBex.Core.Security;
+using ObreBex.SportsMans;
 using ObreBex.Tools;
 using Xunit;
 
@@ -81,9 +82,35 @@ namespace ObreBex.Tests
             SPORTSMAN saved = SportsmanBO.GetAllSportsman(expedition).Single();
             Assert.Equal("Z", saved.CATEGORY.Code);
 
+            // the same birth number without its slash updates her
+            item.SportsmanData = new ImportSportsmanItemDO { Name = "Eva", Surname = "Nováková", BirthNumber = "9055200000", Expedition = expedition.Name };
+            Assert.True(item.Save());
+            Assert.Equal("Nováková", SportsmanBO.GetAllSportsman(expedition).Single().Surname);
+
+            item.SportsmanData.BirthNumber = null;
+            Assert.False(item.Validate());
+            Assert.Equal("Rodné číslo není platné", item.Message);
             item.SportsmanData.Expedition = "Neznámá";
             Assert.False(item.Validate());
             Assert.Equal("Nexistující výprava", item.Message);
+        }
+
+        [Fact]
+        public void CopiedCellsOfTheImportGridKeepTheirColumns()
+        {
+            using (frmImportSportsMan form = new frmImportSportsMan())
+            {
+                form.Show();
+                DataGridView grid = (DataGridView)form.GetType().GetField("dbData", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                grid.Rows.Add("", "Eva", "Nová");
+                grid.Rows.Add("Jan", "", "Novák");
+                grid.ClearSelection();
+                for (int row = 0; row < 2; row++)
+                    for (int column = 0; column < 3; column++)
+                        grid.Rows[row].Cells[column].Selected = true;
+                form.GetType().GetMethod("CopyCellValues", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { false });
+                Assert.Equal("\tEva\tNová\r\nJan\t\tNovák", Clipboard.GetText());
+            }
         }
 
         [Fact]

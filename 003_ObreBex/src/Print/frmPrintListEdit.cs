@@ -447,7 +447,7 @@ namespace ObreBex.Print
         private void cmbExpedtionCountType_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The member count can be edited only for index 0, the minimum defined member count.
-            txtNumExpeditionCount.Enabled = cmbExpedtionCountType.SelectedIndex == 0;
+            txtNumExpeditionCount.Enabled = cmbExpedtionCountType.SelectedIndex == 0 && cmbEvaluate.SelectedIndex != 1;
         }
 
         private void cmbEvaluate_SelectedIndexChanged(object sender, EventArgs e)
@@ -455,7 +455,7 @@ namespace ObreBex.Print
             // Index 1 is the total sum, so the average settings do not apply to it.
             var disabled = cmbEvaluate.SelectedIndex == 1;
             cmbExpedtionCountType.Enabled = !disabled;
-            txtNumExpeditionCount.Enabled = !disabled;
+            txtNumExpeditionCount.Enabled = !disabled && cmbExpedtionCountType.SelectedIndex == 0;
         }
 
         private void btnTreeSelectAll_Click(object sender, EventArgs e)

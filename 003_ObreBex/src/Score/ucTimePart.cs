@@ -12,8 +12,8 @@ namespace ObreBex.Score
     {
         /// <summary>
         /// Hours are optional; minutes and seconds are required; the fraction after a comma or dot
-        /// has up to three digits. For example "1:02:03,5" gives 1 h 2 min 3 s 5 ms, because the
-        /// fraction is read as a whole number of milliseconds and not as tenths.
+        /// has up to three digits. For example "1:02:03,5" gives 1 h 2 min 3 s 500 ms, because the
+        /// fraction is read as a decimal fraction of a second.
         /// </summary>
         private const string PATTERN = @"^((?<Hour>[^:]+)?:)?(?<Minute>[^:]+):(?<Second>[^:,\.]+)([,\.](?<Milisec>\d{0,3}))?$";
 
@@ -63,7 +63,7 @@ namespace ObreBex.Score
             int h = m.Groups["Hour"].Value.ToInt32();
             int mi = m.Groups["Minute"].Value.ToInt32();
             int s = m.Groups["Second"].Value.ToInt32();
-            int ms = m.Groups["Milisec"].Value.ToInt32();
+            int ms = m.Groups["Milisec"].Value.PadRight(3, '0').ToInt32();
 
             // The days argument is 0, so hour counts of 24 and above overflow into
             // TotalMilliseconds.

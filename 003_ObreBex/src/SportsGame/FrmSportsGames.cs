@@ -346,6 +346,7 @@ namespace ObreBex.SportsGame
                 // it was.
                 ReadSportsGame();
             }
+            fe.Dispose();
         }
 
         private void EditSportGame()
@@ -361,6 +362,7 @@ namespace ObreBex.SportsGame
                 {
                     ReadSportsGame();
                 }
+                fe.Dispose();
             }
             else
             {

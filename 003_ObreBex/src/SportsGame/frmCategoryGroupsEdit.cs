@@ -245,34 +245,33 @@ namespace ObreBex.SportsGame {
 
                 if (validOK1 && validOK2) {
                     if (categoryGroup == null) {
-                        categoryGroup = new CATEGORY_GROUP();
+                        // The new group goes into the field only once it is saved with its
+                        // categories and sportsmen, so a save that fails is repeated as an insert.
+                        CATEGORY_GROUP newGroup = new CATEGORY_GROUP();
 
-                        categoryGroup.SPORTSGAME = sportsGame;
-                        categoryGroup.Name = txtCategoryName.Text;
-                        categoryGroup.IsDefault = chkDefault.Checked;
-                        categoryGroup.Tsakt = DateTime.Now;
+                        newGroup.SPORTSGAME = sportsGame;
+                        newGroup.Name = txtCategoryName.Text;
+                        newGroup.IsDefault = chkDefault.Checked;
+                        newGroup.Tsakt = DateTime.Now;
 
                         using (TransactionScope transaction = new TransactionScope()) {
                             // Vložení skupiny kategorií
-                            DBContextHelper.DataContext.CATEGORY_GROUPs.InsertOnSubmit(categoryGroup);
+                            DBContextHelper.DataContext.CATEGORY_GROUPs.InsertOnSubmit(newGroup);
                             // Submit the group first so its ID is generated, because
                             // GetCategoriesForInsert copies that ID into each category.
                             DBContextHelper.DataContext.SubmitChanges();
                             // Vložení kategorií
-                            DBContextHelper.DataContext.CATEGORies.InsertAllOnSubmit(GetCategoriesForInsert(categoryGroup));
+                            DBContextHelper.DataContext.CATEGORies.InsertAllOnSubmit(GetCategoriesForInsert(newGroup));
                             DBContextHelper.DataContext.SubmitChanges();
 
-                            transaction.Complete();
-                        }
-
-                        // Zařazení sportovců do kategorie
-                        using (TransactionScope transaction = new TransactionScope()) {
+                            // Zařazení sportovců do kategorie, in the same transaction as the group
                             foreach (SPORTSMAN sp in SportsmanBO.GetAllSportsmans()) {
-                                SportsmanBO.AddToNewCategory(sp, categoryGroup);
+                                SportsmanBO.AddToNewCategory(sp, newGroup);
                             }
                             DBContextHelper.DataContext.SubmitChanges();
                             transaction.Complete();
                         }
+                        categoryGroup = newGroup;
 
                         // Lock the rows and reload them from the database. From now on
                         // categoryGroup is non-null, so any later save goes to the update branch.

@@ -70,7 +70,7 @@ namespace ObreBex.SportsMans
             // openFileDialog
             // 
             this.openFileDialog.DefaultExt = "csv";
-            this.openFileDialog.Filter = "CSV Soubor|*.scv";
+            this.openFileDialog.Filter = "CSV Soubor|*.csv";
             this.openFileDialog.Title = "Vyber soubor pro export";
             // 
             // panBottomMainPanel

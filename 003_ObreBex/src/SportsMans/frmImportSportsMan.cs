@@ -88,7 +88,7 @@ namespace ObreBex.SportsMans
                         // A tab goes only between cells of the same row. It is not added after a
                         // line break or before the first cell. A null cell value appends nothing,
                         // so its place stays an empty field between tabs.
-                        if (!sb.ToString().EndsWith("\t") && !sb.ToString().EndsWith("\r\n") && sb.Length > 0)
+                        if (i > 0)
                             sb.Append("\t");
                     }
                     sb.Append(cell.Value);

@@ -45,9 +45,9 @@ namespace ObreBex.BusinessLogic.Import
             if (this.Validate() && this.IsValid)
             {
                 var xSportsMen = SportsmanBO.GetAllSportsmans();
-                // A null birth number never matches, so such an import always creates a new
-                // sportsman instead of updating one.
-                var xExistSportsmans = xSportsMen.Where(c => c.BirthNumber == this.SportsmanData.BirthNumber && this.SportsmanData.BirthNumber != null);
+                // Birth numbers match with or without the slash. A null birth number never
+                // matches, so such an import always creates a new sportsman instead of updating one.
+                var xExistSportsmans = xSportsMen.AsEnumerable().Where(c => CompareBirthNumbers(c.BirthNumber, this.SportsmanData.BirthNumber));
 
                 SPORTSMAN xSportsman;
 
@@ -131,7 +131,7 @@ namespace ObreBex.BusinessLogic.Import
                 return this.IsValid;
             }
            
-            var xBirthNumberValidator = BirthNumberValidator.Validate(this.SportsmanData.BirthNumber);
+            var xBirthNumberValidator = BirthNumberValidator.Validate(this.SportsmanData.BirthNumber ?? "");
            
             if (!xBirthNumberValidator.Status)
             {

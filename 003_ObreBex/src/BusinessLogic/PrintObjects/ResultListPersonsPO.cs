@@ -255,6 +255,11 @@ namespace ObreBex.BusinessLogic.PrintObjects
                 // enabled category are not listed separately.
                 foreach (var disciplineCategory in from first in lDisciplineCategory where lDisciplineCategory.Count(second => first.CATEGORY_ID == second.MERGED_CATEGORY_ID) == 0 select first)
                 {
+                    var results = from c in ScoreBO.GetResultListForDisciplineMember(_Discipline, disciplineCategory) where c.Sequence.HasValue select c;
+                    // As in GetFileToPrint, a category without ranked results gets no table.
+                    if (results.Count() == 0)
+                        continue;
+
                     var dataElement = new ObreBex.BusinessLogic.Printer.AdvancedPrintEngine.AdvancedPrintData.DataElement();
                     sportsGameElement.DataCollection.Add(dataElement);
 
@@ -266,9 +271,6 @@ namespace ObreBex.BusinessLogic.PrintObjects
                     dataElement.DataHeader.Add(new HeaderColumnElement() {Value = "Nejlepší", Width="20%"});
                     dataElement.DataHeader.Add(new HeaderColumnElement() {Value = "Body", Width="10%"});
 
-                    var results = from c in ScoreBO.GetResultListForDisciplineMember(_Discipline, disciplineCategory) where c.Sequence.HasValue select c;
-                    // The discipline and category header items and the rows are added only when
-                    // the category has ranked results.
                     if (results.Count() > 0)
                     {
                         string category = disciplineCategory.CATEGORY.Code;

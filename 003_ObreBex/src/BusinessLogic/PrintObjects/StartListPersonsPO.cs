@@ -122,7 +122,9 @@ namespace ObreBex.BusinessLogic.PrintObjects
             {
                 lDisciplineCategory = DisciplineCategoryBO.GetCategories(_Discipline).Where(c => c.Enabled == true);
 
-                foreach (DISCIPLINE_CATEGORy disciplineCategory in lDisciplineCategory)
+                // As in GetPrintElement, a category that another enabled category has merged in
+                // gets no page of its own.
+                foreach (DISCIPLINE_CATEGORy disciplineCategory in lDisciplineCategory.Where(first => lDisciplineCategory.Where(second => first.CATEGORY_ID == second.MERGED_CATEGORY_ID).Count() == 0))
                 {
                     lDisciplineMember = DisciplineMembersBO.GetDisciplineMembers(_Discipline, disciplineCategory);
 
@@ -137,9 +139,7 @@ namespace ObreBex.BusinessLogic.PrintObjects
 
                     s.SetValue("Discipline.Name", _Discipline.Name);
                     string catName = disciplineCategory.CATEGORY.Code;
-                    // Same merged-category heading as the print-data path, but every enabled
-                    // category reaches this line, including one that another category has merged
-                    // in.
+                    // Same merged-category heading as the print-data path.
                     if (disciplineCategory.MERGED_CATEGORY_ID != null)
                         catName = catName + " a " + disciplineCategory.CATEGORY1.Code + " (sloučení kategorií)";
 
@@ -338,8 +338,6 @@ namespace ObreBex.BusinessLogic.PrintObjects
                 lDisciplineCategory = DisciplineCategoryBO.GetCategories(_Discipline).Where(c => c.Enabled == true);
                 // Drops any category that another enabled category names in MERGED_CATEGORY_ID, so
                 // a merged pair gets one table headed by the surviving category rather than two.
-                // The document path at 104 has no such filter, so the same discipline can print
-                // more pages than it produces data elements.
                 lUnmergedCategory = lDisciplineCategory.Where(first => lDisciplineCategory.Where(second => first.CATEGORY_ID == second.MERGED_CATEGORY_ID).Count() == 0);
 
                 foreach (DISCIPLINE_CATEGORy disciplineCategory in lUnmergedCategory)

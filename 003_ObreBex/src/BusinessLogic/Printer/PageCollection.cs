@@ -58,26 +58,23 @@ namespace ObreBex.BusinessLogic.Printer
         {
             StringBuilder retString = new StringBuilder();
 
-            // If the parse is not full, the result is an empty string, even when pages were
-            // created.
-            if (_ParsedData.IsFull)
+            // If the parse is not full, Before and After are null and append nothing, so the
+            // result is the created pages alone.
+            retString.Append(_ParsedData.Before);
+
+            for (int i = 0; i < _PageSection.Count; i++)
             {
-                retString.Append(_ParsedData.Before);
+                retString.Append(_PageSection[i].GetPageHTML());
 
-                for (int i = 0; i < _PageSection.Count; i++)
+                // Adds a page break only between pages, never after the last one, so no blank
+                // trailing page is printed.
+                if (_PageSection.Count > i + 1)
                 {
-                    retString.Append(_PageSection[i].GetPageHTML());
-
-                    // Adds a page break only between pages, never after the last one, so no blank
-                    // trailing page is printed.
-                    if (_PageSection.Count > i + 1)
-                    {
-                        retString.Append("<div style=\"page-break-before: always\">&nbsp;</div>");
-                    }
+                    retString.Append("<div style=\"page-break-before: always\">&nbsp;</div>");
                 }
-
-                retString.Append(_ParsedData.After);
             }
+
+            retString.Append(_ParsedData.After);
 
             return retString.ToString();
         }

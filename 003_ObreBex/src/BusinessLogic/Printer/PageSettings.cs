@@ -27,10 +27,10 @@ namespace ObreBex.BusinessLogic.Printer
         #region constructor
         private PageSettings()
         {
-            // Reads the values before anything is overwritten. A missing value reads as an empty
-            // string, but a missing PageSetup key gives null, and ToString then throws.
-            _OldHeader = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Internet Explorer\PageSetup", "Header", "").ToString();
-            _OldFooter = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Internet Explorer\PageSetup", "Footer", "").ToString();
+            // Reads the values before anything is overwritten. A missing value, or a missing
+            // PageSetup key, reads as an empty string.
+            _OldHeader = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Internet Explorer\PageSetup", "Header", ""));
+            _OldFooter = Convert.ToString(Registry.GetValue(@"HKEY_CURRENT_USER\Software\Microsoft\Internet Explorer\PageSetup", "Footer", ""));
         
         }
         #endregion

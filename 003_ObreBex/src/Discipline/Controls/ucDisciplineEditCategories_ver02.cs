@@ -708,13 +708,12 @@ namespace ObreBex.Discipline.Controls
 			CheckBox checkBox = sender as CheckBox;
 			if (checkBox != null && checkBox.Tag != null )
 			{
-				// While the merge-all checkbox is on, toggling a category changes neither its data
-				// nor its combo.
+				// While the merge-all checkbox is on, toggling a category changes its data but
+				// not its combo.
+				DisciplineCategoryWrapper dw = ((DisciplineCategoryWrapper)checkBox.Tag);
+				dw.DisciplineCategory.Enabled = ((CheckBox) sender).Checked;
 				if(!chkGroupSelectedCategories.Checked)
 				{
-					DisciplineCategoryWrapper dw = ((DisciplineCategoryWrapper)checkBox.Tag);
-					dw.DisciplineCategory.Enabled = ((CheckBox) sender).Checked;
-					
 					dw.MergedWithCombo.Enabled = ((CheckBox) sender).Checked;
 				}
 			}
@@ -858,12 +857,12 @@ namespace ObreBex.Discipline.Controls
 		{
 			bool result = true;
 
-			// Groups checked merged rows by sex and by the combo's SelectedText; the method
-			// returns false when any group has more than one row.
+			// Groups checked merged rows by sex and by the category chosen in the combo; the
+			// method returns false when any group has more than one row.
 			var mergedGroups = from c in categoryWrapper
 					where c.SourceCheckBox.Checked && (int) c.MergedWithCombo.SelectedValue > 0
 					group c by new
-                                   {Sex = c.Category.Sex.Value, c.MergedWithCombo.SelectedText}
+                                   {Sex = c.Category.Sex.Value, c.MergedWithCombo.SelectedValue}
 					into g
 					where g.Count() > 1
 					select g;

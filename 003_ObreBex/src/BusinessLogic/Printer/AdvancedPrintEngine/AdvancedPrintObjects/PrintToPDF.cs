@@ -164,11 +164,10 @@ namespace ObreBex.BusinessLogic.Printer.AdvancedPrintEngine.AdvancedPrintObjects
             try
             {
                 process.Start();
-                // Blocks until FOP exits. The exit code is not checked, so the returned path may
-                // point to a PDF that was never created.
+                // Blocks until FOP exits. A failed FOP run gives null, as a failed start does.
                 process.WaitForExit();
 
-                return outputFilePath;
+                return process.ExitCode == 0 ? outputFilePath : null;
             }
             catch (Exception ex)
             {
@@ -176,6 +175,10 @@ namespace ObreBex.BusinessLogic.Printer.AdvancedPrintEngine.AdvancedPrintObjects
                 // saving the XML above are not caught here.
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return null;
+            }
+            finally
+            {
+                process.Dispose();
             }
         }
 
