@@ -264,7 +264,8 @@ namespace ObreBex.SportsGame {
                             DBContextHelper.DataContext.CATEGORies.InsertAllOnSubmit(GetCategoriesForInsert(newGroup));
                             DBContextHelper.DataContext.SubmitChanges();
 
-                            // Zařazení sportovců do kategorie, in the same transaction as the group
+                            // Zařazení sportovců do kategorie, in the same transaction, so a failure
+                            // leaves neither the group nor its assignments.
                             foreach (SPORTSMAN sp in SportsmanBO.GetAllSportsmans()) {
                                 SportsmanBO.AddToNewCategory(sp, newGroup);
                             }
