@@ -1,9 +1,9 @@
 #!/bin/bash
 # Starts the PostgreSQL cluster that stands in for SQL Server (when none answers on the port set in
-# 003_ObreBex/src/App.config) and creates the program's database from the schema when it is missing.
+# ObreBex/App.config) and creates the program's database from the schema when it is missing.
 set -euo pipefail
 root="$(cd "$(dirname "$0")/.." && pwd)"
-conn=$(grep -o 'Data Source=[^"]*' "$root/003_ObreBex/src/App.config" | head -1)
+conn=$(grep -o 'Data Source=[^"]*' "$root/ObreBex/App.config" | head -1)
 port=$(sed -E 's/.*Data Source=[^,;]*,([0-9]+);.*/\1/' <<<"$conn")
 db=$(sed -E 's/.*Initial Catalog=([^;]+);.*/\1/' <<<"$conn")
 bin=/usr/lib/postgresql/15/bin
@@ -19,6 +19,6 @@ fi
 psql="psql -X -q -h 127.0.0.1 -p $port -U postgres"
 if [ -z "$($psql -d postgres -tAc "SELECT 1 FROM pg_database WHERE datname = '$db'")" ]; then
   $psql -d postgres -c "CREATE DATABASE \"$db\""
-  $psql -d "$db" -v ON_ERROR_STOP=1 -f "$root/004_ObreBexCore/sql/schema.sql" \
+  $psql -d "$db" -v ON_ERROR_STOP=1 -f "$root/ObreBex.Core/sql/schema.sql" \
     || { $psql -d postgres -c "DROP DATABASE \"$db\""; exit 1; }
 fi

@@ -4,9 +4,9 @@
 # display is set).
 set -e
 cd "$(dirname "$0")/.."
-dotnet build -nologo -v q 003_ObreBex/ObreBex.csproj
+dotnet build -nologo -v q ObreBex/ObreBex.csproj
 bash scripts/db.sh
-cd 003_ObreBex/bin/Debug/net48
+cd ObreBex/bin/Debug/net48
 export MONO_IOMAP=all
 if [ -z "$DISPLAY" ]; then
   exec xvfb-run -a mono ObreBex.exe "$@"
