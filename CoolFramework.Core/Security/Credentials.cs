@@ -14,6 +14,6 @@ namespace CoolFramework.Core.Security
         /// Pokud je Username a heslo není validní je neplatný
         /// Pokud jsou v pořádku, je validní
         /// </summary>
-        public bool IsValue { get; set; }        
+        public bool IsValid { get; set; }        
     }
 }

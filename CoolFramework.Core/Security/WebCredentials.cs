@@ -58,7 +58,7 @@ namespace CoolFramework.Core.Security
                 // The type check runs first, so the cast on the next line cannot fail for a
                 // missing or foreign session value.
                 if (HttpContext.Current.Session[SESSION_KEY] is Credentials == true &&
-                    ((Credentials)HttpContext.Current.Session[SESSION_KEY]).IsValue == true)
+                    ((Credentials)HttpContext.Current.Session[SESSION_KEY]).IsValid == true)
                     return true;
 
                 return false;
