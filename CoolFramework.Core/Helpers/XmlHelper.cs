@@ -22,14 +22,14 @@ namespace CoolFramework.Core.Helpers
 
             // Convert the string into a stream consumable by the XmlReader
             Byte[] buffer = Encoding.UTF8.GetBytes(xml);
-            XmlReader xpath_reader =
+            XmlReader reader =
                 XmlReader.Create(new MemoryStream(buffer));
 
             // Read the node from the reader
             XmlDocument doc = new XmlDocument();
             // ReadNode reads only the first node from the reader, so any content after it is
             // ignored.
-            XmlNode node = doc.ReadNode(xpath_reader);
+            XmlNode node = doc.ReadNode(reader);
 
             return node;
         }
@@ -60,11 +60,11 @@ namespace CoolFramework.Core.Helpers
 
             // Convert the string into a stream consumable by the XmlReader
             Byte[] buffer = Encoding.UTF8.GetBytes(xml);
-            XmlReader xpath_reader = XmlReader.Create(new MemoryStream(buffer));
+            XmlReader reader = XmlReader.Create(new MemoryStream(buffer));
 
             // Schema errors and warnings are raised through SchemaReadError, which turns them into
             // exceptions.
-            return XmlSchema.Read(xpath_reader, new ValidationEventHandler(SchemaReadError));
+            return XmlSchema.Read(reader, new ValidationEventHandler(SchemaReadError));
         }
 
         private void SchemaReadError(object sender, ValidationEventArgs e)
