@@ -18,8 +18,7 @@ namespace CoolFramework.Core.Helpers
         /// <returns>1.0.0.123</returns>        
         public static string GetCurrentVersion(string format)
         {
-            Assembly ass = Assembly.GetEntryAssembly();
-            FileVersionInfo vers = FileVersionInfo.GetVersionInfo(ass.Location);
+            FileVersionInfo vers = FileVersionInfo.GetVersionInfo(Assembly.GetEntryAssembly().Location);
 
             return string.Format(format, vers.FileMajorPart, vers.FileMinorPart, vers.FileBuildPart, vers.FilePrivatePart);
         }
@@ -30,8 +29,7 @@ namespace CoolFramework.Core.Helpers
         /// <returns>FileVersionInfo</returns>
         public static FileVersionInfo GetCurrentVersionRaw()
         {
-            Assembly ass = Assembly.GetEntryAssembly();
-            return FileVersionInfo.GetVersionInfo(ass.Location);
+            return FileVersionInfo.GetVersionInfo(Assembly.GetEntryAssembly().Location);
         }
     }
 }

@@ -69,8 +69,7 @@ namespace CoolFramework.Core.Helpers
             {
                 SqlConnection conn = GetSqlConnection();
                 conn.Open();
-                SqlTransaction trans = conn.BeginTransaction(Convert.ToBase64String(Guid.NewGuid().ToByteArray()));
-                return trans;
+                return conn.BeginTransaction(Convert.ToBase64String(Guid.NewGuid().ToByteArray()));
             }
         }
 
@@ -190,8 +189,7 @@ namespace CoolFramework.Core.Helpers
         {
             lock (getSqlConnectionLock)
             {
-                SqlConnection conn = new SqlConnection(ConfigurationManager.ConnectionStrings[connstringName].ConnectionString);
-                return conn;
+                return new SqlConnection(ConfigurationManager.ConnectionStrings[connstringName].ConnectionString);
             }
         }
 

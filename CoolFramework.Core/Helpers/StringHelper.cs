@@ -48,8 +48,7 @@ namespace CoolFramework.Core.Helpers
             // gives {0x0A, 0xFF}.
             for (int i = 0, j = 0; i < hexaString.Length; i += 2, j++)
             {
-                string s = hexaString.Substring(i, 2);
-                bytes[j] = byte.Parse(s, NumberStyles.HexNumber);
+                bytes[j] = byte.Parse(hexaString.Substring(i, 2), NumberStyles.HexNumber);
             }
 
             return bytes;

@@ -29,9 +29,7 @@ namespace CoolFramework.Core.Helpers
             XmlDocument doc = new XmlDocument();
             // ReadNode reads only the first node from the reader, so any content after it is
             // ignored.
-            XmlNode node = doc.ReadNode(reader);
-
-            return node;
+            return doc.ReadNode(reader);
         }
 
         public static bool ValidateStringToXmlNode(string xml)
