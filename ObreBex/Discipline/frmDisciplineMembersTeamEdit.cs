@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using ObreBex.Core.BusinessLogic.Interfaces;
 using ObreBex.Core;
 using ObreBex.Core.BusinessLogic.BusinessObjects;
+using ObreBex.Core.BusinessLogic.Enums;
 using ObreBex.Core.Security;
 using static ObreBex.Core.BusinessLogic.Interfaces.Refreshable;
 using CoolFramework.Core.Helpers;
@@ -89,9 +90,9 @@ namespace ObreBex.Discipline
             }
 
             _FormHelper.ComputeName("Nový tým");
-            // A member count of 0 means the discipline takes no named members, so all
+            // A Members value of Team means the discipline takes no named members, so all
             // member-selection controls are disabled. Reading .Value throws if Members is null.
-            if (_Discipline.DISCIPLINE_TYPE.Members.Value == 0)
+            if (_Discipline.DISCIPLINE_TYPE.Members.Value == (int)DisciplineMembersEnum.Team)
             {
                 btnAddSportsman.Enabled = false;
                 btnRemoveSportsman.Enabled = false;

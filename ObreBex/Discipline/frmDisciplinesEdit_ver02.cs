@@ -8,6 +8,7 @@ using CoolFramework.Core.Results;
 using ObreBex.BusinessLogic.Helpers;
 using ObreBex.Core;
 using ObreBex.Core.BusinessLogic.BusinessObjects;
+using ObreBex.Core.BusinessLogic.Enums;
 using ObreBex.Core.BusinessLogic.Helpers;
 using ObreBex.Core.BusinessLogic.Interfaces;
 using ObreBex.Discipline.Controls;
@@ -71,7 +72,7 @@ namespace ObreBex.Discipline
             cmbStatus.SelectedIndex = _Discipline.Status == 0 ? 0 : 1;
             cmbDisciplineType.SelectedItem = _Discipline.DISCIPLINE_TYPE;
             ucCategories.SetDisciplineType(_Discipline);
-            btnChangeCategories.Visible = _Discipline.DISCIPLINE_TYPE.Members.Value == 1;
+            btnChangeCategories.Visible = _Discipline.DISCIPLINE_TYPE.Members.Value == (int)DisciplineMembersEnum.Person;
             _CategoriesChanged = false;
             _EnabledBefore = _Discipline.DISCIPLINE_CATEGORies.Where(c => c.Enabled).Select(c => c.CATEGORY_ID).ToList();
             _Loading = false;
@@ -171,7 +172,7 @@ namespace ObreBex.Discipline
             DISCIPLINE_TYPE type = (DISCIPLINE_TYPE)cmbDisciplineType.SelectedItem;
             bool typeChanged = _Discipline == null || _Discipline.DISCIPLINE_TYPE_ID != type.ID;
 
-            if (type.Members.Value == 1 && (typeChanged || _CategoriesChanged))
+            if (type.Members.Value == (int)DisciplineMembersEnum.Person && (typeChanged || _CategoriesChanged))
             {
                 if (!ucCategories.IsAtLeastOneSelected())
                 {
@@ -214,7 +215,7 @@ namespace ObreBex.Discipline
                     discipline.DISCIPLINE_TYPE = type;
                     ucCategories.SetDisciplineToDisciplineCategory(discipline);
                 }
-                discipline.GroupSelectedCategories = type.Members.Value == 1 && ucCategories.IsSelectedCategoriesMerged;
+                discipline.GroupSelectedCategories = type.Members.Value == (int)DisciplineMembersEnum.Person && ucCategories.IsSelectedCategoriesMerged;
 
                 DisciplineBO.Save(discipline);
                 _Discipline = discipline;

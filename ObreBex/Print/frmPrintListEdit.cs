@@ -2,6 +2,7 @@ using ObreBex.BusinessLogic.Helpers;
 using ObreBex.BusinessLogic.PrintObjects;
 using ObreBex.Core;
 using ObreBex.Core.BusinessLogic.BusinessObjects;
+using ObreBex.Core.BusinessLogic.Enums;
 using ObreBex.Core.BusinessLogic.Helpers;
 using System;
 using System.Collections.Generic;
@@ -186,9 +187,9 @@ namespace ObreBex.Print
             ntxtPositions.Value = _PrintList.FirstPositions;
             // The radio codes 0, 1, 2 match their Tag values. When the value is null, all three
             // end up unchecked, and Save then leaves AllDisciplineType as loaded.
-            rbDiscAtleastOne.Checked = (_PrintList.AllDisciplineType.HasValue && _PrintList.AllDisciplineType.Value == 0);
-            rbDiscAllDisciplines.Checked = (_PrintList.AllDisciplineType.HasValue && _PrintList.AllDisciplineType.Value == 1);
-            rbDiscAllTypeDisciplines.Checked = (_PrintList.AllDisciplineType.HasValue && _PrintList.AllDisciplineType.Value == 2);
+            rbDiscAtleastOne.Checked = (_PrintList.AllDisciplineType.HasValue && _PrintList.AllDisciplineType.Value == (int)PrintListAllDisciplineTypeEnum.RequiredAtLeastOne);
+            rbDiscAllDisciplines.Checked = (_PrintList.AllDisciplineType.HasValue && _PrintList.AllDisciplineType.Value == (int)PrintListAllDisciplineTypeEnum.RequiredAllDisciplines);
+            rbDiscAllTypeDisciplines.Checked = (_PrintList.AllDisciplineType.HasValue && _PrintList.AllDisciplineType.Value == (int)PrintListAllDisciplineTypeEnum.RequiredAllDisciplineTypes);
             chkEvaluateGenderOnly.Checked = (_PrintList.EvaluateGenderOnly.HasValue && _PrintList.EvaluateGenderOnly.Value == true);
             cmbEvaluate.SelectedIndex = _PrintList.Evaluate;
             cmbExpedtionCountType.SelectedIndex = (_PrintList.AverageType.HasValue ? _PrintList.AverageType.Value : 0);
@@ -258,9 +259,9 @@ namespace ObreBex.Print
                     save.FirstPositions = (int)ntxtPositions.Value;
                     save.AverageType = cmbExpedtionCountType.SelectedIndex;
                     save.AverageNum = ((int)txtNumExpeditionCount.Value);
-                    if (rbDiscAtleastOne.Checked) save.AllDisciplineType = 0;
-                    if (rbDiscAllDisciplines.Checked) save.AllDisciplineType = 1;
-                    if (rbDiscAllTypeDisciplines.Checked) save.AllDisciplineType = 2;
+                    if (rbDiscAtleastOne.Checked) save.AllDisciplineType = (int)PrintListAllDisciplineTypeEnum.RequiredAtLeastOne;
+                    if (rbDiscAllDisciplines.Checked) save.AllDisciplineType = (int)PrintListAllDisciplineTypeEnum.RequiredAllDisciplines;
+                    if (rbDiscAllTypeDisciplines.Checked) save.AllDisciplineType = (int)PrintListAllDisciplineTypeEnum.RequiredAllDisciplineTypes;
                     save.EvaluateGenderOnly = chkEvaluateGenderOnly.Checked;
 
                     save.Tsakt = DateTime.Now;
@@ -447,15 +448,15 @@ namespace ObreBex.Print
         private void cmbExpedtionCountType_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The member count can be edited only for index 0, the minimum defined member count.
-            txtNumExpeditionCount.Enabled = cmbExpedtionCountType.SelectedIndex == 0 && cmbEvaluate.SelectedIndex != 1;
+            txtNumExpeditionCount.Enabled = cmbExpedtionCountType.SelectedIndex == (int)PrintListAverageTypeEnum.MinimumMembersFixed && cmbEvaluate.SelectedIndex != (int)PrintListEvaluateEnum.TotalPoits;
         }
 
         private void cmbEvaluate_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Index 1 is the total sum, so the average settings do not apply to it.
-            var disabled = cmbEvaluate.SelectedIndex == 1;
+            var disabled = cmbEvaluate.SelectedIndex == (int)PrintListEvaluateEnum.TotalPoits;
             cmbExpedtionCountType.Enabled = !disabled;
-            txtNumExpeditionCount.Enabled = !disabled && cmbExpedtionCountType.SelectedIndex == 0;
+            txtNumExpeditionCount.Enabled = !disabled && cmbExpedtionCountType.SelectedIndex == (int)PrintListAverageTypeEnum.MinimumMembersFixed;
         }
 
         private void btnTreeSelectAll_Click(object sender, EventArgs e)

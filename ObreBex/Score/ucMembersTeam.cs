@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using ObreBex.Core;
 using ObreBex.Core.BusinessLogic.Interfaces;
 using ObreBex.Core.BusinessLogic.BusinessObjects;
+using ObreBex.Core.BusinessLogic.Enums;
 using ObreBex.Discipline;
 
 namespace ObreBex.Score
@@ -44,7 +45,7 @@ namespace ObreBex.Score
             dgSportsman.DataSource = null;
             // A discipline type with Members equal to 0 has no member list, so the grid is hidden.
             // Members with no value throws here.
-            if (_Team.DISCIPLINE.DISCIPLINE_TYPE.Members.Value != 0)
+            if (_Team.DISCIPLINE.DISCIPLINE_TYPE.Members.Value != (int)DisciplineMembersEnum.Team)
             {
                 dgSportsman.AutoGenerateColumns = false;
 

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Data.Linq;
 using ObreBex.Core;
 using ObreBex.Core.BusinessLogic.BusinessObjects;
+using ObreBex.Core.BusinessLogic.Enums;
 using ObreBex.Core.BusinessLogic.Helpers;
 using ObreBex.Core.BusinessLogic.Interfaces;
 using ObreBex.BusinessLogic.Helpers;
@@ -61,7 +62,7 @@ namespace ObreBex.SportsGame {
             cmbMetricFormat.ValueMember = "ID";
             cmbMetric.SelectedIndex = 0;
             cmbEvaluate.SelectedIndex = 0;
-            cmbMembers.SelectedIndex = 1;
+            cmbMembers.SelectedIndex = (int)DisciplineMembersEnum.Person;
             SetTriesRows();
         }
 
@@ -74,7 +75,7 @@ namespace ObreBex.SportsGame {
             if (disciplineType.METRIC_FORMAT_ID.HasValue) cmbMetricFormat.SelectedValue = disciplineType.METRIC_FORMAT_ID.Value;
             numScale.Value = disciplineType.Scale.GetValueOrDefault(0);
             cmbEvaluate.SelectedIndex = disciplineType.Evaluate.GetValueOrDefault(0);
-            cmbMembers.SelectedIndex = disciplineType.Members.GetValueOrDefault(1);
+            cmbMembers.SelectedIndex = disciplineType.Members.GetValueOrDefault((int)DisciplineMembersEnum.Person);
             numMembersCount.Value = Math.Max(1, disciplineType.MembersCount.GetValueOrDefault(1));
 
             List<DISCIPLINE_TRy> tries = DisciplineTriesBO.GetTries(disciplineType).ToList();

@@ -5,6 +5,7 @@ using CoolFramework.Core.Helpers;
 using CoolFramework.Core.Validation;
 using ObreBex.Core;
 using ObreBex.Core.BusinessLogic.BusinessObjects;
+using ObreBex.Core.BusinessLogic.Enums;
 using ObreBex.Core.BusinessLogic.Helpers;
 using ObreBex.Core.Security;
 using ObreBex.SportsGame;
@@ -448,7 +449,7 @@ namespace ObreBex.Discipline.Controls
 			this.disciplineType = disciplineType;
 			// Only single-member disciplines get per-category rows; team disciplines show just the
 			// category group name.
-			if (disciplineType.Members.Value == 1)
+			if (disciplineType.Members.Value == (int)DisciplineMembersEnum.Person)
 			{
 				BindWrapper(disciplineType);
 			}
@@ -481,7 +482,7 @@ namespace ObreBex.Discipline.Controls
 			ResetAll();
 			this.disciplineType = discipline.DISCIPLINE_TYPE;
 
-			if (discipline.DISCIPLINE_TYPE.Members.Value == 1)
+			if (discipline.DISCIPLINE_TYPE.Members.Value == (int)DisciplineMembersEnum.Person)
 			{
 				BindWrapper(discipline);
 			}
@@ -819,7 +820,7 @@ namespace ObreBex.Discipline.Controls
 		/// <param name="discipline"></param>
 		public void SetDisciplineToDisciplineCategory(DISCIPLINE discipline)
 		{
-			if (discipline.DISCIPLINE_TYPE.Members.Value == 1)
+			if (discipline.DISCIPLINE_TYPE.Members.Value == (int)DisciplineMembersEnum.Person)
 			{
 				foreach (DisciplineCategoryWrapper wrapper in categoryWrapper)
 				{
