@@ -59,8 +59,7 @@ namespace ObreBex.SportsGame {
         /// </summary>
         private void ShowData() {
             txtCategoryName.Text = categoryGroup.Name;
-            // IsDefault is cast directly, so a stored null would throw here.
-            chkDefault.Checked = (bool)categoryGroup.IsDefault;
+            chkDefault.Checked = categoryGroup.IsDefault;
             chkDefault.Enabled = false;
 
             Int32 i = 0;

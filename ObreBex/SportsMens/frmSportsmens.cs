@@ -46,7 +46,7 @@ namespace ObreBex.SportsMens
                 if (sportsman != null)
                 {
                     string expedition;
-                    _Expeditions.TryGetValue((int)sportsman.EXPEDITION_ID, out expedition);
+                    _Expeditions.TryGetValue(sportsman.EXPEDITION_ID, out expedition);
                     row.Cells["Expedition"].Value = expedition;
                     row.Cells["Category"].Value = sportsman.CATEGORY == null ? "" : sportsman.CATEGORY.Code;
                 }

@@ -712,10 +712,10 @@ namespace ObreBex.Discipline.Controls
 				// While the merge-all checkbox is on, toggling a category changes its data but
 				// not its combo.
 				DisciplineCategoryWrapper dw = ((DisciplineCategoryWrapper)checkBox.Tag);
-				dw.DisciplineCategory.Enabled = ((CheckBox) sender).Checked;
+				dw.DisciplineCategory.Enabled = checkBox.Checked;
 				if(!chkGroupSelectedCategories.Checked)
 				{
-					dw.MergedWithCombo.Enabled = ((CheckBox) sender).Checked;
+					dw.MergedWithCombo.Enabled = checkBox.Checked;
 				}
 			}
 		}
