@@ -67,9 +67,7 @@ namespace ObreBex.Score
 
             // The days argument is 0, so hour counts of 24 and above overflow into
             // TotalMilliseconds.
-            TimeSpan ts = new TimeSpan(0, h, mi, s, ms);
-
-            return ts;
+            return new TimeSpan(0, h, mi, s, ms);
         }
 
         private DateTime GetDateTimeFromTimeSpan(TimeSpan timespan)
@@ -141,12 +139,8 @@ namespace ObreBex.Score
 
         public string GetFormatedValue(decimal? value)
         {
-            string s;
-
             TimeSpan ts = TimeSpan.FromMilliseconds(value == null ? 0.0 : (double)value.Value);
-            s = GetDateTimeFromTimeSpan(ts).ToString(_Discipline.DISCIPLINE_TYPE.METRIC_FORMAT.FormatString);
-
-            return s;
+            return GetDateTimeFromTimeSpan(ts).ToString(_Discipline.DISCIPLINE_TYPE.METRIC_FORMAT.FormatString);
         }
 
         public string GetFormatedUnit()

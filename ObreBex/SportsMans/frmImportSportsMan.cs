@@ -273,8 +273,7 @@ namespace ObreBex.SportsMans
             {
                 if (line.Length > 0)
                 {
-                    var tmp = line;
-                    var temp = tmp.Split('\t');
+                    var temp = line.Split('\t');
 
                     for (var i = 0; i < temp.GetLength(0); ++i)
                     {

@@ -773,11 +773,10 @@ namespace ObreBex.Discipline.Controls
 				}
 				else //selected empty category for merge
 				{
-					DisciplineCategoryWrapper dw = ((DisciplineCategoryWrapper)comboBox.Tag);
-					if (dw.MergedWithCombo.SelectedIndex == -1)
+					if (currentWrapper.MergedWithCombo.SelectedIndex == -1)
 						return;
-					dw.SourceCheckBox.Enabled = true;
-					dw.DisciplineCategory.MERGED_CATEGORY_ID = null;
+					currentWrapper.SourceCheckBox.Enabled = true;
+					currentWrapper.DisciplineCategory.MERGED_CATEGORY_ID = null;
 
 					foreach (var item in categoryWrapper)
 					{
@@ -824,8 +823,7 @@ namespace ObreBex.Discipline.Controls
 			{
 				foreach (DisciplineCategoryWrapper wrapper in categoryWrapper)
 				{
-					DISCIPLINE_CATEGORy dc = wrapper.DisciplineCategory;
-					dc.DISCIPLINE = discipline;
+					wrapper.DisciplineCategory.DISCIPLINE = discipline;
 				}
 			}
 			else
