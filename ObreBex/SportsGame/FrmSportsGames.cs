@@ -356,8 +356,8 @@ namespace ObreBex.SportsGame
             {
                 // Rows are bound to SPORTSGAME objects from FindAllSportsGames. The same entity is
                 // handed to the editor, not a copy made here.
-                SPORTSGAME DOB = (SPORTSGAME)dgSportGames.SelectedRows[0].DataBoundItem;
-                frmSportsGamesEdit fe = new frmSportsGamesEdit(DOB);
+                SPORTSGAME sportsGame = (SPORTSGAME)dgSportGames.SelectedRows[0].DataBoundItem;
+                frmSportsGamesEdit fe = new frmSportsGamesEdit(sportsGame);
                 if (fe.ShowDialog() == DialogResult.OK)
                 {
                     ReadSportsGame();
@@ -401,11 +401,11 @@ namespace ObreBex.SportsGame
             // exactly one row passes that check.
             if (GridHelper.IsOneRowSelected(dgSportGames, true))
             {
-                frmDisciplineTypes fsu = new frmDisciplineTypes(GridHelper.GetSeletedDataObject<SPORTSGAME>(dgSportGames));
+                frmDisciplineTypes frm = new frmDisciplineTypes(GridHelper.GetSeletedDataObject<SPORTSGAME>(dgSportGames));
                 // Opened non-modal as a sibling under the same MDI parent, so several discipline
                 // windows can be open at once.
-                fsu.MdiParent = this.MdiParent;
-                fsu.Show();
+                frm.MdiParent = this.MdiParent;
+                frm.Show();
             }     
         }
 

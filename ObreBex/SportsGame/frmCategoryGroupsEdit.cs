@@ -183,16 +183,16 @@ namespace ObreBex.SportsGame {
         /// <summary>
         /// Nastaví výchozí stav kategorií
         /// </summary>
-        private void SetDefaultCategoryEx(Sex sex, String[] defaultM, int position, String code, String name) {
-            for (int i = position, j = 1; j < defaultM.Length; i++, j++) {
+        private void SetDefaultCategoryEx(Sex sex, String[] years, int position, String code, String name) {
+            for (int i = position, j = 1; j < years.Length; i++, j++) {
                 categoryUC[i].IsEnabled = true;
                 categoryUC[i].IsSelected = true;
                 categoryUC[i].ForSex = sex;
-                categoryUC[i].FromAge = int.Parse(defaultM[j - 1]);
+                categoryUC[i].FromAge = int.Parse(years[j - 1]);
                 // Each row spans from one boundary to one less than the next, except that a
                 // boundary of 100 stays inclusive. For example, "0;35;45;100" gives 0–34, 35–44
                 // and 45–100, with codes M1, M2 and M3, because j counts from 1.
-                categoryUC[i].ToAge = (int.Parse(defaultM[j]) == 100) ? 100 : int.Parse(defaultM[j]) - 1;
+                categoryUC[i].ToAge = (int.Parse(years[j]) == 100) ? 100 : int.Parse(years[j]) - 1;
                 categoryUC[i].Name = String.Format(name, categoryUC[i].FromAge, categoryUC[i].ToAge);
                 categoryUC[i].Code = String.Format(code, j.ToString());
             }

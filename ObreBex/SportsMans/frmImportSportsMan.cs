@@ -210,9 +210,9 @@ namespace ObreBex.SportsMans
         /// </summary>
         private void SetRowColor(DataGridViewRow row, Color color)
         {
-            foreach (DataGridViewCell celltemp in row.Cells)
+            foreach (DataGridViewCell cell in row.Cells)
             {
-                celltemp.Style.BackColor = color;
+                cell.Style.BackColor = color;
             }
         }
 
@@ -273,9 +273,9 @@ namespace ObreBex.SportsMans
             {
                 if (line.Length > 0)
                 {
-                    var temp = line.Split('\t');
+                    var values = line.Split('\t');
 
-                    for (var i = 0; i < temp.GetLength(0); ++i)
+                    for (var i = 0; i < values.GetLength(0); ++i)
                     {
                         if (firstCol + i < dbData.ColumnCount)
                         {
@@ -284,7 +284,7 @@ namespace ObreBex.SportsMans
                             cell = dbData[firstCol + i, firstRow];
                             if (!cell.ReadOnly)
                             {
-                                var value = (temp[i] ?? "").Replace("\n", "").Replace("\r", "");
+                                var value = (values[i] ?? "").Replace("\n", "").Replace("\r", "");
                                 // The value is converted to the column's ValueType. For text
                                 // columns this is a string copy.
                                 cell.Value = Convert.ChangeType(value, cell.ValueType);
@@ -327,15 +327,15 @@ namespace ObreBex.SportsMans
 
                 // Each column touched by the selection is cleared once, down every row, and not
                 // only the selected cells.
-                foreach (DataGridViewCell dataGridViewCells in dbData.SelectedCells)
+                foreach (DataGridViewCell selectedCell in dbData.SelectedCells)
                 {
-                    if (!processedColumns.Contains(dataGridViewCells.OwningColumn))
+                    if (!processedColumns.Contains(selectedCell.OwningColumn))
                     {
-                        processedColumns.Add(dataGridViewCells.OwningColumn);
+                        processedColumns.Add(selectedCell.OwningColumn);
 
                         foreach (DataGridViewRow dataGridViewRow in dbData.Rows)
                         {
-                            dataGridViewRow.Cells[dataGridViewCells.OwningColumn.Name].Value = "";
+                            dataGridViewRow.Cells[selectedCell.OwningColumn.Name].Value = "";
                         }
                     }
                 }

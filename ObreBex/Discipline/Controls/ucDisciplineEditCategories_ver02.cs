@@ -41,7 +41,7 @@ namespace ObreBex.Discipline.Controls
 		private ToolTip toolTip;
 		
 		private DISCIPLINE_TYPE disciplineType=null;
-		private List<DisciplineCategoryWrapper> categoryWrapper = new List<DisciplineCategoryWrapper>();
+		private List<DisciplineCategoryWrapper> categoryWrappers = new List<DisciplineCategoryWrapper>();
 
 		private bool enableChangeCategoryFlag = true;
 
@@ -426,7 +426,7 @@ namespace ObreBex.Discipline.Controls
 
 		public IEnumerable<DisciplineCategoryWrapper> CategoryWrappers
 		{
-			get { return categoryWrapper; }
+			get { return categoryWrappers; }
 		}
 
 		/// <summary>
@@ -435,7 +435,7 @@ namespace ObreBex.Discipline.Controls
 		/// </summary>
 		public void EnableCategoryEditing()
 		{
-			foreach (var dw in this.categoryWrapper)
+			foreach (var dw in this.categoryWrappers)
 			{
 				dw.SourceCheckBox.Enabled = true;
 				dw.MergedWithCombo.Enabled = dw.SourceCheckBox.Checked && !IsSelectedCategoriesMerged;
@@ -517,7 +517,7 @@ namespace ObreBex.Discipline.Controls
 
 			BindWrapperEx(discipline.DISCIPLINE_TYPE, discipline.DISCIPLINE_CATEGORies.ToList());
 
-			foreach (var dw in this.categoryWrapper)
+			foreach (var dw in this.categoryWrappers)
 			{
 				dw.MergedWithCombo.Enabled = false;
 				// Disabled before Checked is set, so the assignment below does not go through the
@@ -539,7 +539,7 @@ namespace ObreBex.Discipline.Controls
 
 		private void BindWrapperEx(DISCIPLINE_TYPE disciplineType, List<DISCIPLINE_CATEGORy> categories)
 		{
-			categoryWrapper.Clear();
+			categoryWrappers.Clear();
 			// Rows are assigned to controls in sex then age order, so control N shows the Nth
 			// category in that order, not the order of the input list.
 			List<DISCIPLINE_CATEGORy> orderList = categories.OrderBy(c => c.CATEGORY.Sex).ThenBy(c => c.CATEGORY.AgeFrom).ToList();
@@ -553,7 +553,7 @@ namespace ObreBex.Discipline.Controls
 				wrapper.DisciplineType = disciplineType;
 				wrapper.SourceCheckBox= ((CheckBox)(this.Controls.Find( string.Format("chkCat{0}", i + 1), true)[0]));
 				wrapper.MergedWithCombo = ((ComboBox)(this.Controls.Find( string.Format("cmbCat{0}Merged", i + 1), true)[0]));
-				categoryWrapper.Add(wrapper);
+				categoryWrappers.Add(wrapper);
 
 				// Tags link each control back to its wrapper so the shared event handlers can find
 				// the row they belong to.
@@ -566,7 +566,7 @@ namespace ObreBex.Discipline.Controls
 
 		private void ShowControlsFromWrapper()
 		{
-			foreach (var dw in categoryWrapper)
+			foreach (var dw in categoryWrappers)
 			{
 				dw.SourceCheckBox.Visible = true;
 				dw.SourceCheckBox.Enabled = true;
@@ -605,7 +605,7 @@ namespace ObreBex.Discipline.Controls
 		{
 			enableChangeCategoryFlag = false;
 
-			categoryWrapper.Clear();
+			categoryWrappers.Clear();
 			foreach (Control control in groupBoxCategory.Controls)
 			{
 				if (control is CheckBox && control.Name.StartsWith("chkCat"))
@@ -656,7 +656,7 @@ namespace ObreBex.Discipline.Controls
 		{
 			bool atLeastOneCategoryMergedWithOther = false;
 
-			foreach (DisciplineCategoryWrapper dw in categoryWrapper)
+			foreach (DisciplineCategoryWrapper dw in categoryWrappers)
 			{
 				// Index 0 is the empty entry, so any other index means a per-row merge already
 				// exists, and the two kinds of merging cannot be combined.
@@ -674,7 +674,7 @@ namespace ObreBex.Discipline.Controls
 			}
 			else
 			{
-				foreach (DisciplineCategoryWrapper dw in categoryWrapper)
+				foreach (DisciplineCategoryWrapper dw in categoryWrappers)
 				{
 					dw.MergedWithCombo.Enabled = false;
 				}
@@ -686,9 +686,9 @@ namespace ObreBex.Discipline.Controls
 		{
 			// Combos are re-enabled only when no row has a per-row merge, and only for checked
 			// rows.
-			if (!categoryWrapper.Exists(c => c.MergedWithCombo.SelectedIndex != 0))
+			if (!categoryWrappers.Exists(c => c.MergedWithCombo.SelectedIndex != 0))
 			{
-				foreach (var dw in categoryWrapper)
+				foreach (var dw in categoryWrappers)
 				{
 					if (dw.SourceCheckBox.Checked)
 					{
@@ -742,8 +742,8 @@ namespace ObreBex.Discipline.Controls
 				if ((int)currentWrapper.MergedWithCombo.SelectedValue != -1)
 				{
 					//if we have another category with the same code, then DISABLE THIS ACTION
-					if (categoryWrapper.Exists(c => ((c.Category.ID == (int)currentWrapper.MergedWithCombo.SelectedValue) && ((int)c.MergedWithCombo.SelectedValue > 0)))
-						|| categoryWrapper.Exists(c => ((int)c.MergedWithCombo.SelectedValue == (int)currentWrapper.MergedWithCombo.SelectedValue) && ((int)c.MergedWithCombo.SelectedValue > 0) && c != currentWrapper))
+					if (categoryWrappers.Exists(c => ((c.Category.ID == (int)currentWrapper.MergedWithCombo.SelectedValue) && ((int)c.MergedWithCombo.SelectedValue > 0)))
+						|| categoryWrappers.Exists(c => ((int)c.MergedWithCombo.SelectedValue == (int)currentWrapper.MergedWithCombo.SelectedValue) && ((int)c.MergedWithCombo.SelectedValue > 0) && c != currentWrapper))
 					{
 						MsgHelper.WarningMessage("Zvolená disciplína je již sloučena s jinou disciplínou.\nOperaci nelze provést.");
 						// Resetting to index 0 raises this handler again with the empty value,
@@ -760,9 +760,9 @@ namespace ObreBex.Discipline.Controls
 						// When the target is one of the listed categories, it is forced enabled
 						// and locked so it cannot be switched off or merged further while
 						// something merges into it.
-						if (categoryWrapper.Exists(c => c.Category.ID == (int) currentWrapper.MergedWithCombo.SelectedValue))
+						if (categoryWrappers.Exists(c => c.Category.ID == (int) currentWrapper.MergedWithCombo.SelectedValue))
 						{
-							DisciplineCategoryWrapper updated = categoryWrapper.Single(c => c.Category.ID == (int) currentWrapper.MergedWithCombo.SelectedValue);
+							DisciplineCategoryWrapper updated = categoryWrappers.Single(c => c.Category.ID == (int) currentWrapper.MergedWithCombo.SelectedValue);
 							updated.SourceCheckBox.Checked = true;
 							updated.SourceCheckBox.Enabled = false;
 							updated.MergedWithCombo.Enabled = false;
@@ -778,12 +778,12 @@ namespace ObreBex.Discipline.Controls
 					currentWrapper.SourceCheckBox.Enabled = true;
 					currentWrapper.DisciplineCategory.MERGED_CATEGORY_ID = null;
 
-					foreach (var item in categoryWrapper)
+					foreach (var item in categoryWrappers)
 					{
 						// Unlocks only rows that no remaining combo points at and that were locked
 						// by a merge (checked, with checkbox and combo both disabled); rows
 						// disabled because they are unchecked stay as they are.
-						if (!categoryWrapper.Exists(c =>(c.MergedWithCombo.SelectedValue != null) &&  (int) c.MergedWithCombo.SelectedValue == item.Category.ID))
+						if (!categoryWrappers.Exists(c =>(c.MergedWithCombo.SelectedValue != null) &&  (int) c.MergedWithCombo.SelectedValue == item.Category.ID))
 						{
 							if (!item.SourceCheckBox.Enabled && item.SourceCheckBox.Checked && !item.MergedWithCombo.Enabled)
 							{
@@ -802,7 +802,7 @@ namespace ObreBex.Discipline.Controls
 		public bool IsAtLeastOneSelected()
 		{
 			bool result = false;
-			foreach (DisciplineCategoryWrapper wrapper in categoryWrapper)
+			foreach (DisciplineCategoryWrapper wrapper in categoryWrappers)
 			{
 				if (wrapper.SourceCheckBox.Checked)
 				{
@@ -821,7 +821,7 @@ namespace ObreBex.Discipline.Controls
 		{
 			if (discipline.DISCIPLINE_TYPE.Members.Value == (int)DisciplineMembersEnum.Person)
 			{
-				foreach (DisciplineCategoryWrapper wrapper in categoryWrapper)
+				foreach (DisciplineCategoryWrapper wrapper in categoryWrappers)
 				{
 					wrapper.DisciplineCategory.DISCIPLINE = discipline;
 				}
@@ -858,7 +858,7 @@ namespace ObreBex.Discipline.Controls
 
 			// Groups checked merged rows by sex and by the category chosen in the combo; the
 			// method returns false when any group has more than one row.
-			var mergedGroups = from c in categoryWrapper
+			var mergedGroups = from c in categoryWrappers
 					where c.SourceCheckBox.Checked && (int) c.MergedWithCombo.SelectedValue > 0
 					group c by new
                                    {Sex = c.Category.Sex.Value, c.MergedWithCombo.SelectedValue}
