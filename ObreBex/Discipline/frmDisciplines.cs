@@ -226,7 +226,7 @@ namespace ObreBex.Discipline
                 DISCIPLINE discipline = GridHelper.GetSeletedDataObject<DISCIPLINE>(dgData);
 
                 IPrintObject printobject = null;
-                // Members must hold a value for the cast. Team and TeamLeader share the team start
+                // Members must hold a value for the cast. Team and PersonTeam share the team start
                 // list, and any other value prints nothing.
                 switch ((DisciplineMembersEnum)discipline.DISCIPLINE_TYPE.Members)
                 {
@@ -309,7 +309,7 @@ namespace ObreBex.Discipline
                         break;
                     case DisciplineMembersEnum.PersonTeam:
                     case DisciplineMembersEnum.Team:
-                        // TeamLeader disciplines are scored per team, the same as Team.
+                        // PersonTeam disciplines are scored per team, the same as Team.
                         frm = new frmScore(discipline, TeamBO.GetAllTeams(discipline).ToList());
                         break;
                     default:

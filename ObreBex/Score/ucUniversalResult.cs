@@ -191,7 +191,7 @@ namespace ObreBex.Score
             // if that step fails.
             ObreBex.Core.BusinessLogic.Helpers.DBContextHelper.DataContext.SubmitChanges();
 
-            // In UserValue mode the best is whatever the user typed into the result input. It is
+            // In Manual mode the best is whatever the user typed into the result input. It is
             // not computed from the attempts.
             if (_Score.DISCIPLINE.DISCIPLINE_TYPE.Evaluate.Value == (int)ObreBex.Core.BusinessLogic.Enums.DisciplineEvaluateEnum.Manual)
             {
@@ -258,7 +258,7 @@ namespace ObreBex.Score
             _UCResultControl.Name = "ucResult";
             ((IUCTryValue)_UCResultControl).InitUC(_Score.DISCIPLINE);
             panResult.Controls.Add(_UCResultControl);
-            // The result is editable only in UserValue mode. Otherwise it only displays the
+            // The result is editable only in Manual mode. Otherwise it only displays the
             // computed best.
             if (_Score.DISCIPLINE.DISCIPLINE_TYPE.Evaluate.Value != (int)ObreBex.Core.BusinessLogic.Enums.DisciplineEvaluateEnum.Manual)
             {
