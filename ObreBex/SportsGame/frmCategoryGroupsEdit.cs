@@ -367,7 +367,6 @@ namespace ObreBex.SportsGame {
         /// <returns></returns>
         private bool ValidateCategories() {
             bool vysl = true;
-            CategoryUC categoryUC;
 
             // If no rows are selected at all, the error is shown on the first row only.
             if (this.categoryUC.Where(c => c.IsSelected == true).Count() == 0) {
@@ -375,8 +374,7 @@ namespace ObreBex.SportsGame {
                 vysl = false;
             }
             else {
-                foreach (CategoryUC categoryUC_loopVariable in this.categoryUC) {
-                    categoryUC = categoryUC_loopVariable;
+                foreach (CategoryUC categoryUC in this.categoryUC) {
                     // Unselected rows are ignored. Their error marker is cleared so old messages
                     // don't stay visible.
                     if (categoryUC.IsSelected && categoryUC.ValidateControl() == false) {
@@ -393,10 +391,9 @@ namespace ObreBex.SportsGame {
                 // ToAge + 1. For example, 0–34, 35–44, 45–100 passes, while 0–34, 36–100 stops at
                 // the second row.
                 int fAge = 0;
-                foreach (CategoryUC categoryUC_loopVariable in this.categoryUC.
+                foreach (CategoryUC categoryUC in this.categoryUC.
                             Where(c => c.IsSelected == true && c.ForSex == Sex.Male).
                             OrderBy(c => c.FromAge)) {
-                    categoryUC = categoryUC_loopVariable;
                     if (fAge != categoryUC.FromAge) {
                         errorProvider.SetError(categoryUC, "Nesouvisející řada věku u mužů");
                         vysl = false;
@@ -418,19 +415,17 @@ namespace ObreBex.SportsGame {
                                                 Select(gr => new { val = gr.Max(c => c.ToAge) }).First().val;
                     if (pom1 == 0 && pom2 == 100) {
                         vysl = true;
-                        foreach (CategoryUC categoryUC_loopVariable in this.categoryUC.
+                        foreach (CategoryUC categoryUC in this.categoryUC.
                                     Where(c => c.IsSelected == true && c.ForSex == Sex.Male).
                                     OrderBy(c => c.FromAge)) {
-                            categoryUC = categoryUC_loopVariable;
                             errorProvider.SetError(categoryUC, "");
                         }
                     }
                     else {
                         vysl = false;
-                        foreach (CategoryUC categoryUC_loopVariable in this.categoryUC.
+                        foreach (CategoryUC categoryUC in this.categoryUC.
                                     Where(c => c.IsSelected == true && c.ForSex == Sex.Male).
                                     OrderBy(c => c.FromAge)) {
-                            categoryUC = categoryUC_loopVariable;
                             errorProvider.SetError(categoryUC, "Celkové věkové rozmezí mužů musí být od 1 do 100 let");
                         }
                     }
@@ -439,10 +434,9 @@ namespace ObreBex.SportsGame {
                 // The same chain rule applies to women, starting again from 0. Men and women are
                 // checked separately, so both can use the same ages.
                 fAge = 0;
-                foreach (CategoryUC categoryUC_loopVariable in this.categoryUC.
+                foreach (CategoryUC categoryUC in this.categoryUC.
                                             Where(c => c.IsSelected == true && c.ForSex == Sex.Female).
                                             OrderBy(c => c.FromAge)) {
-                    categoryUC = categoryUC_loopVariable;
                     if (fAge != categoryUC.FromAge) {
                         errorProvider.SetError(categoryUC, "Nesouvisející řada věku žen");
                         vysl = false;
@@ -464,19 +458,17 @@ namespace ObreBex.SportsGame {
                                                 Select(gr => new { val = gr.Max(c => c.ToAge) }).First().val;
                     if (pom1 == 0 && pom2 == 100) {
                         vysl = true;
-                        foreach (CategoryUC categoryUC_loopVariable in this.categoryUC.
+                        foreach (CategoryUC categoryUC in this.categoryUC.
                                     Where(c => c.IsSelected == true && c.ForSex == Sex.Female).
                                     OrderBy(c => c.FromAge)) {
-                            categoryUC = categoryUC_loopVariable;
                             errorProvider.SetError(categoryUC, "");
                         }
                     }
                     else {
                         vysl = false;
-                        foreach (CategoryUC categoryUC_loopVariable in this.categoryUC.
+                        foreach (CategoryUC categoryUC in this.categoryUC.
                             Where(c => c.IsSelected == true && c.ForSex == Sex.Female).
                             OrderBy(c => c.FromAge)) {
-                            categoryUC = categoryUC_loopVariable;
                             errorProvider.SetError(categoryUC, "Celkové věkové rozmezí žen musí být od 1 do 100 let");
                         }
                     }
