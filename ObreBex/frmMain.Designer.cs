@@ -24,7 +24,7 @@ namespace ObreBex
             this.kategorieSkupinToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.sportovníHryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vytvořitNovéSportovníHryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.aaaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.seznamSportovníchHerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vypravyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.novaVypravaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.správaVýpravToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -131,7 +131,7 @@ namespace ObreBex
             // 
             this.sportovníHryToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.vytvořitNovéSportovníHryToolStripMenuItem,
-            this.aaaToolStripMenuItem});
+            this.seznamSportovníchHerToolStripMenuItem});
             this.sportovníHryToolStripMenuItem.Name = "sportovníHryToolStripMenuItem";
             this.sportovníHryToolStripMenuItem.Size = new System.Drawing.Size(222, 24);
             this.sportovníHryToolStripMenuItem.Text = "Sportovní hry";
@@ -144,13 +144,13 @@ namespace ObreBex
             this.vytvořitNovéSportovníHryToolStripMenuItem.Text = "Vytvořit nové sportovní hry";
             this.vytvořitNovéSportovníHryToolStripMenuItem.Click += new System.EventHandler(this.vytvořitNovéSportovníHryToolStripMenuItem_Click);
             // 
-            // aaaToolStripMenuItem
+            // seznamSportovníchHerToolStripMenuItem
             // 
-            this.aaaToolStripMenuItem.Image = global::ObreBex.Properties.Resources.EditForm;
-            this.aaaToolStripMenuItem.Name = "aaaToolStripMenuItem";
-            this.aaaToolStripMenuItem.Size = new System.Drawing.Size(255, 24);
-            this.aaaToolStripMenuItem.Text = "Seznam sportovních her";
-            this.aaaToolStripMenuItem.Click += new System.EventHandler(this.aaaToolStripMenuItem_Click);
+            this.seznamSportovníchHerToolStripMenuItem.Image = global::ObreBex.Properties.Resources.EditForm;
+            this.seznamSportovníchHerToolStripMenuItem.Name = "seznamSportovníchHerToolStripMenuItem";
+            this.seznamSportovníchHerToolStripMenuItem.Size = new System.Drawing.Size(255, 24);
+            this.seznamSportovníchHerToolStripMenuItem.Text = "Seznam sportovních her";
+            this.seznamSportovníchHerToolStripMenuItem.Click += new System.EventHandler(this.seznamSportovníchHerToolStripMenuItem_Click);
             // 
             // vypravyToolStripMenuItem
             // 
@@ -516,7 +516,7 @@ namespace ObreBex
         private System.Windows.Forms.ToolStripMenuItem nápovědaToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem oAplikaciToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem sportovníHryToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem aaaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem seznamSportovníchHerToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vytvořitNovéSportovníHryToolStripMenuItem;
     }
 }

@@ -348,7 +348,7 @@ namespace ObreBex
             frm.Show();
         }
 
-        private void aaaToolStripMenuItem_Click(object sender, EventArgs e)
+        private void seznamSportovníchHerToolStripMenuItem_Click(object sender, EventArgs e)
         {
             SportsGame.frmSportsGames frm = new SportsGame.frmSportsGames();
             frm.MdiParent = this;

@@ -50,7 +50,7 @@ namespace ObreBex.Discipline
             this.contextMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.editujDisciplínuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.typDisciplínyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.dvePrdeleToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.členovéToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
             this.vysledkyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.přepočítatVýsledkyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -58,7 +58,7 @@ namespace ObreBex.Discipline
             this.tiskStartovniListinyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tiskVysledkoveListinyToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.prdelToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.smazatDisciplínuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.DisciplineName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Description = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.DisciplineType = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -297,7 +297,7 @@ namespace ObreBex.Discipline
             this.contextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.editujDisciplínuToolStripMenuItem,
             this.typDisciplínyToolStripMenuItem,
-            this.dvePrdeleToolStripMenuItem,
+            this.členovéToolStripMenuItem,
             this.toolStripSeparator5,
             this.vysledkyToolStripMenuItem,
             this.přepočítatVýsledkyToolStripMenuItem,
@@ -305,7 +305,7 @@ namespace ObreBex.Discipline
             this.tiskStartovniListinyToolStripMenuItem,
             this.tiskVysledkoveListinyToolStripMenuItem,
             this.toolStripSeparator2,
-            this.prdelToolStripMenuItem});
+            this.smazatDisciplínuToolStripMenuItem});
             this.contextMenuStrip.Name = "contextMenuStrip";
             this.contextMenuStrip.Size = new System.Drawing.Size(191, 220);
             this.contextMenuStrip.Closed += new System.Windows.Forms.ToolStripDropDownClosedEventHandler(this.contextMenuStrip_Closed);
@@ -326,13 +326,13 @@ namespace ObreBex.Discipline
             this.typDisciplínyToolStripMenuItem.Text = "Zobraz typ disciplíny";
             this.typDisciplínyToolStripMenuItem.Click += new System.EventHandler(this.typDisciplinyToolStripMenuItem_Click);
             // 
-            // dvePrdeleToolStripMenuItem
+            // členovéToolStripMenuItem
             // 
-            this.dvePrdeleToolStripMenuItem.Image = global::ObreBex.Properties.Resources.UserGroups;
-            this.dvePrdeleToolStripMenuItem.Name = "dvePrdeleToolStripMenuItem";
-            this.dvePrdeleToolStripMenuItem.Size = new System.Drawing.Size(190, 22);
-            this.dvePrdeleToolStripMenuItem.Text = "Členové";
-            this.dvePrdeleToolStripMenuItem.Click += new System.EventHandler(this.btnDisciplineMembers_Click);
+            this.členovéToolStripMenuItem.Image = global::ObreBex.Properties.Resources.UserGroups;
+            this.členovéToolStripMenuItem.Name = "členovéToolStripMenuItem";
+            this.členovéToolStripMenuItem.Size = new System.Drawing.Size(190, 22);
+            this.členovéToolStripMenuItem.Text = "Členové";
+            this.členovéToolStripMenuItem.Click += new System.EventHandler(this.btnDisciplineMembers_Click);
             // 
             // toolStripSeparator5
             // 
@@ -381,13 +381,13 @@ namespace ObreBex.Discipline
             this.toolStripSeparator2.Name = "toolStripSeparator2";
             this.toolStripSeparator2.Size = new System.Drawing.Size(187, 6);
             // 
-            // prdelToolStripMenuItem
+            // smazatDisciplínuToolStripMenuItem
             // 
-            this.prdelToolStripMenuItem.Image = global::ObreBex.Properties.Resources.Delete;
-            this.prdelToolStripMenuItem.Name = "prdelToolStripMenuItem";
-            this.prdelToolStripMenuItem.Size = new System.Drawing.Size(190, 22);
-            this.prdelToolStripMenuItem.Text = "Smazat disciplínu";
-            this.prdelToolStripMenuItem.Click += new System.EventHandler(this.btnDelete_Click);
+            this.smazatDisciplínuToolStripMenuItem.Image = global::ObreBex.Properties.Resources.Delete;
+            this.smazatDisciplínuToolStripMenuItem.Name = "smazatDisciplínuToolStripMenuItem";
+            this.smazatDisciplínuToolStripMenuItem.Size = new System.Drawing.Size(190, 22);
+            this.smazatDisciplínuToolStripMenuItem.Text = "Smazat disciplínu";
+            this.smazatDisciplínuToolStripMenuItem.Click += new System.EventHandler(this.btnDelete_Click);
             // 
             // DisciplineName
             // 

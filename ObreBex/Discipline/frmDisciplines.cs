@@ -54,8 +54,8 @@ namespace ObreBex.Discipline
         private ToolStripSeparator toolStripSeparator1;
         private ToolStripButton toolStripButtonDelete;
         private ContextMenuStrip contextMenuStrip;
-        private ToolStripMenuItem prdelToolStripMenuItem;
-        private ToolStripMenuItem dvePrdeleToolStripMenuItem;
+        private ToolStripMenuItem smazatDisciplínuToolStripMenuItem;
+        private ToolStripMenuItem členovéToolStripMenuItem;
         private ToolStripSeparator toolStripSeparator2;
         private ToolStripMenuItem editujDisciplínuToolStripMenuItem;
         private DataGridViewTextBoxColumn DisciplineName;
