@@ -4,9 +4,9 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
 {	
     public abstract class BaseBO
     {
-        private DBDataContext dd;
+        private DBDataContext dataContext;
 
-        public DBDataContext DataContext { get { return dd; } private set { dd = value; } }
+        public DBDataContext DataContext { get { return dataContext; } private set { dataContext = value; } }
 
         public BaseBO(DBDataContext context)
         {
