@@ -19,7 +19,7 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
         /// </summary>
         public static T GetForSave<T>(T businessObject) where T : new()
         {
-            return (T)(businessObject == null ? new T() : businessObject);
+            return businessObject == null ? new T() : businessObject;
         }
     }
 }
