@@ -39,7 +39,7 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
             {
                 // A Members value of 1 means an individual discipline, and its type cannot change
                 // once members are assigned.
-                if (discipline.DISCIPLINE_TYPE.Members == 1)
+                if (discipline.DISCIPLINE_TYPE.Members == (int)DisciplineMembersEnum.Person)
                 {
                     IQueryable<DISCIPLINE_MEMBER> disciplineMembers = DBContextHelper.DataContext.DISCIPLINE_MEMBERs.Where(dm => dm.DISCIPLINE_ID == discipline.ID);
 
@@ -51,7 +51,7 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
                 }
                 // Any value other than 1 means a group discipline, and its type cannot change once
                 // teams exist.
-                if (discipline.DISCIPLINE_TYPE.Members != 1)
+                if (discipline.DISCIPLINE_TYPE.Members != (int)DisciplineMembersEnum.Person)
                 {
                     IQueryable<TEAM> disciplineTeams = DBContextHelper.DataContext.TEAMs.Where(t => t.DISCIPLINE_ID == discipline.ID);
 
