@@ -70,14 +70,13 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
         {
             // Only links marked Enabled count, so a category that was switched off for the
             // discipline drops out without its link row being deleted.
-            var result = from disciplineCategory in
-                             DBContextHelper.DataContext.DISCIPLINE_CATEGORies
-                         join cat in DBContextHelper.DataContext.CATEGORies on
-                             disciplineCategory.CATEGORY_ID equals cat.ID
-                         where disciplineCategory.DISCIPLINE_ID == discipline.ID && disciplineCategory.Enabled
-                         orderby cat.Code
-                         select cat;
-            return result;
+            return from disciplineCategory in
+                       DBContextHelper.DataContext.DISCIPLINE_CATEGORies
+                   join cat in DBContextHelper.DataContext.CATEGORies on
+                       disciplineCategory.CATEGORY_ID equals cat.ID
+                   where disciplineCategory.DISCIPLINE_ID == discipline.ID && disciplineCategory.Enabled
+                   orderby cat.Code
+                   select cat;
         }
 
         /// <summary>

@@ -15,13 +15,11 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
         /// </summary>
         public static IQueryable<DISCIPLINE_CATEGORy> GetCategories(DISCIPLINE discipline)
         {
-            var res = from dc in DBContextHelper.DataContext.DISCIPLINE_CATEGORies
-                        join c in DBContextHelper.DataContext.CATEGORies on dc.CATEGORY_ID equals c.ID
-                        where dc.DISCIPLINE_ID == discipline.ID
-                      orderby c.Sex, c.AgeFrom
-                      select dc;
-
-            return res;
+            return from dc in DBContextHelper.DataContext.DISCIPLINE_CATEGORies
+                     join c in DBContextHelper.DataContext.CATEGORies on dc.CATEGORY_ID equals c.ID
+                     where dc.DISCIPLINE_ID == discipline.ID
+                   orderby c.Sex, c.AgeFrom
+                   select dc;
         }
 
         /// <summary>

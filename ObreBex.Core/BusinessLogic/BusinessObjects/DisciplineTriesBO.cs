@@ -26,13 +26,11 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
         public static IQueryable<DISCIPLINE_TRy> GetTries(DISCIPLINE_TYPE disciplineType)
         {
             // Tries are ordered by TryNum so callers see them in attempt order.
-            IQueryable<DISCIPLINE_TRy> disciplines = from t in DBContextHelper.DataContext.DISCIPLINE_TRies
-                                                     where t.DISCIPLINE_TYPE_ID == disciplineType.ID
-                                                     orderby t.TryNum
-                                                     select t;
-
             // Deferred query on the shared context; it is evaluated on each enumeration.
-            return disciplines;
+            return from t in DBContextHelper.DataContext.DISCIPLINE_TRies
+                   where t.DISCIPLINE_TYPE_ID == disciplineType.ID
+                   orderby t.TryNum
+                   select t;
         }
     }
 }

@@ -26,15 +26,13 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
         {
             // The inner join on METRIC_FORMAT drops any discipline type whose METRIC_FORMAT_ID has
             // no matching row, so such types never appear in this list.
-            IQueryable<DISCIPLINE_TYPE> disciplines = from dt in DataContext.DISCIPLINE_TYPEs
-                                                      join mf in DataContext.METRIC_FORMATs on dt.METRIC_FORMAT_ID equals mf.ID
-                                                      where dt.SPORTSGAME_ID == sportsGame.ID
-                                                      orderby dt.Name
-                                                      select dt;
-
             // The query is deferred and runs against the shared context only when enumerated, not
             // here.
-            return disciplines;
+            return from dt in DataContext.DISCIPLINE_TYPEs
+                   join mf in DataContext.METRIC_FORMATs on dt.METRIC_FORMAT_ID equals mf.ID
+                   where dt.SPORTSGAME_ID == sportsGame.ID
+                   orderby dt.Name
+                   select dt;
         }
 
         /// <summary>

@@ -49,8 +49,7 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
 
         public static IQueryable<EXPEDITION> GetExpedition(SPORTSGAME sportsGame)
         {
-            var expedition = DBContextHelper.DataContext.EXPEDITIONs.Where(ex => ex.SPORTSGAME_ID == sportsGame.ID).OrderBy(ex => ex.Name);
-            return expedition;
+            return DBContextHelper.DataContext.EXPEDITIONs.Where(ex => ex.SPORTSGAME_ID == sportsGame.ID).OrderBy(ex => ex.Name);
          }
 
 

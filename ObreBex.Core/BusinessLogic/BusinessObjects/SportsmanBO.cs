@@ -46,12 +46,11 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
         {
             // Limited to sportsmen whose expedition belongs to the current sports game;
             // Credentials.CurrentSportsGame must be set before this query is enumerated.
-            var sportsmans = from sp in DBContextHelper.DataContext.SPORTSMANs
-                             join ex in DBContextHelper.DataContext.EXPEDITIONs on sp.EXPEDITION_ID equals ex.ID
-                             where ex.SPORTSGAME_ID == Credentials.CurrentSportsGame.ID
-                             orderby sp.Name
-                             select sp;
-            return sportsmans;
+            return from sp in DBContextHelper.DataContext.SPORTSMANs
+                   join ex in DBContextHelper.DataContext.EXPEDITIONs on sp.EXPEDITION_ID equals ex.ID
+                   where ex.SPORTSGAME_ID == Credentials.CurrentSportsGame.ID
+                   orderby sp.Name
+                   select sp;
         }
 
         /// <summary>

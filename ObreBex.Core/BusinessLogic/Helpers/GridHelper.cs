@@ -146,9 +146,7 @@ namespace ObreBex.Core.BusinessLogic.Helpers
 
             // The as cast returns null when the bound item is not a T, instead of throwing an
             // exception.
-            T obj = grid.Rows[args.RowIndex].DataBoundItem as T;
-
-            return obj;
+            return grid.Rows[args.RowIndex].DataBoundItem as T;
         }
 
         /// <summary>
