@@ -23,19 +23,16 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
         /// <returns></returns>
         public static IQueryable<TEAM> GetAllTeams(DISCIPLINE discipline)
         {
-            IQueryable<TEAM> result;
-
             // The inner join means a team with no matching EXPEDITION row is left out, even when
             // its discipline matches.
             var join = from t in DBContextHelper.DataContext.TEAMs
                        join e in DBContextHelper.DataContext.EXPEDITIONs on
                            t.EXPEDITION_ID equals e.ID
                        select new { t, e };
-            result=from h in @join
+            return from h in @join
                    where h.t.DISCIPLINE_ID == discipline.ID
                    orderby h.t.Name
                    select h.t;
-            return result;
 
         }
 
