@@ -25,11 +25,11 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
         {
             // The inner join means a team with no matching EXPEDITION row is left out, even when
             // its discipline matches.
-            var join = from t in DBContextHelper.DataContext.TEAMs
-                       join e in DBContextHelper.DataContext.EXPEDITIONs on
-                           t.EXPEDITION_ID equals e.ID
-                       select new { t, e };
-            return from h in @join
+            var teamsWithExpedition = from t in DBContextHelper.DataContext.TEAMs
+                                      join e in DBContextHelper.DataContext.EXPEDITIONs on
+                                          t.EXPEDITION_ID equals e.ID
+                                      select new { t, e };
+            return from h in teamsWithExpedition
                    where h.t.DISCIPLINE_ID == discipline.ID
                    orderby h.t.Name
                    select h.t;
