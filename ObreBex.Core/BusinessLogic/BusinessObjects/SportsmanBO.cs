@@ -274,9 +274,6 @@ namespace ObreBex.Core.BusinessLogic.BusinessObjects
         {
             Result result = new Result();
 
-            // Captured before the recompute, but not used afterwards.
-            int? categoryId = sportsman.CATEGORY_ID;
-
             // Both steps must succeed for the sportsman to become active; if either fails, control
             // falls through to the failure path.
             if (SetDefaultCategory(sportsman))
