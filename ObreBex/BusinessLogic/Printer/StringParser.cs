@@ -16,15 +16,15 @@ namespace ObreBex.BusinessLogic.Printer
             {
                 retval.IsFull = true;
 
-                int x = text.IndexOf(startMark);
-                int y = x + startMark.Length;
+                int startIndex = text.IndexOf(startMark);
+                int insideStart = startIndex + startMark.Length;
 
-                int z = text.LastIndexOf(stopMark);
-                int q = z + stopMark.Length;
+                int stopIndex = text.LastIndexOf(stopMark);
+                int afterStart = stopIndex + stopMark.Length;
 
-                retval.Before = text.Substring(0, x);
-                retval.Inside = text.Substring(y, z - y);
-                retval.After = text.Substring(q);
+                retval.Before = text.Substring(0, startIndex);
+                retval.Inside = text.Substring(insideStart, stopIndex - insideStart);
+                retval.After = text.Substring(afterStart);
             }
             else
             {
