@@ -47,7 +47,6 @@ namespace ObreBex.BusinessLogic.PrintObjects
 
             IQueryable<DISCIPLINE_MEMBER> lDisciplineMember;
             IQueryable<DISCIPLINE_TRy> lDisciplineTry;
-            DISCIPLINE_MEMBER disciplineMember;
             Section s1;
             StringBuilder cellContent;
             if (_Discipline.GroupSelectedCategories == true)
@@ -97,10 +96,9 @@ namespace ObreBex.BusinessLogic.PrintObjects
                         // once before the loop and shared by every row.
                         lDisciplineTry = DisciplineTriesBO.GetTries(_Discipline.DISCIPLINE_TYPE);
 
-                        foreach (DISCIPLINE_MEMBER disciplineTeam in lDisciplineMember)
+                        foreach (DISCIPLINE_MEMBER disciplineMember in lDisciplineMember)
                         {
 
-                            disciplineMember = disciplineTeam;
                             s1 = s.Repeater.CreateSection();
 
                             s1.SetValue("Expedition.Name", disciplineMember.EXPEDITION.Name);
@@ -152,10 +150,9 @@ namespace ObreBex.BusinessLogic.PrintObjects
                         {
                             lDisciplineTry = DisciplineTriesBO.GetTries(_Discipline.DISCIPLINE_TYPE);
 
-                            foreach (DISCIPLINE_MEMBER disciplineMember1 in lDisciplineMember)
+                            foreach (DISCIPLINE_MEMBER disciplineMember in lDisciplineMember)
                             {
 
-                                disciplineMember = disciplineMember1;
                                 s1 = s.Repeater.CreateSection();
 
                                 s1.SetValue("Expedition.Name", disciplineMember.EXPEDITION.Name);
@@ -201,7 +198,6 @@ namespace ObreBex.BusinessLogic.PrintObjects
 
             IQueryable<DISCIPLINE_MEMBER> lDisciplineMember;
             IQueryable<DISCIPLINE_TRy> lDisciplineTry;
-            DISCIPLINE_MEMBER disciplineMember;
             DataItemElement dataItem;
             // Only an explicit true groups categories. A null GroupSelectedCategories takes the
             // per-category path.
@@ -285,10 +281,9 @@ namespace ObreBex.BusinessLogic.PrintObjects
 
                     lDisciplineTry = DisciplineTriesBO.GetTries(_Discipline.DISCIPLINE_TYPE);
 
-                    foreach (DISCIPLINE_MEMBER disciplineMember1 in lDisciplineMember)
+                    foreach (DISCIPLINE_MEMBER disciplineMember in lDisciplineMember)
                     {
 
-                        disciplineMember = disciplineMember1;
                         dataItem = new DataItemElement();
                         data.DataItems.Add(dataItem);
 
@@ -424,10 +419,9 @@ namespace ObreBex.BusinessLogic.PrintObjects
                     // category even though they depend only on the discipline.
                     lDisciplineTry = DisciplineTriesBO.GetTries(_Discipline.DISCIPLINE_TYPE);
 
-                    foreach (DISCIPLINE_MEMBER disciplineMember1 in lDisciplineMember)
+                    foreach (DISCIPLINE_MEMBER disciplineMember in lDisciplineMember)
                     {
 
-                        disciplineMember = disciplineMember1;
                         dataItem = new DataItemElement();
                         data.DataItems.Add(dataItem);
 
