@@ -41,31 +41,31 @@ namespace ObreBex.BusinessLogic.PrintObjects
 
             PageSection page;
 
-            Section s;
+            Section section;
             StringBuilder catList;
             IQueryable<DISCIPLINE_CATEGORy> lDisciplineCategory;
 
             IQueryable<DISCIPLINE_MEMBER> lDisciplineMember;
             IQueryable<DISCIPLINE_TRy> lDisciplineTry;
-            Section s1;
+            Section line;
             StringBuilder cellContent;
             if (_Discipline.GroupSelectedCategories == true)
             {
 
                 page = engine.Pages.CreatePage();
-                s = page.Section;
+                section = page.Section;
 
-                s.SetValue("SportsGame.Name", Credentials.CurrentSportsGame.Name);
+                section.SetValue("SportsGame.Name", Credentials.CurrentSportsGame.Name);
                 // DateTime.Now.ToString() uses the current culture's format, unlike the fixed
                 // dd.MM.yyyy used for the event dates.
-                s.SetValue("Const.DateTime", DateTime.Now.ToString());
-                s.SetValue("SportsGame.Location", Credentials.CurrentSportsGame.Place);
+                section.SetValue("Const.DateTime", DateTime.Now.ToString());
+                section.SetValue("SportsGame.Location", Credentials.CurrentSportsGame.Place);
                 // Both DoingFrom and DoingTo are read through .Value, so the current sports game
                 // must have both dates set. Otherwise the whole print fails.
-                s.SetValue("SportsGame.Begin", Credentials.CurrentSportsGame.DoingFrom.Value.ToString("dd.MM.yyyy"));
-                s.SetValue("SportsGame.End", Credentials.CurrentSportsGame.DoingTo.Value.ToString("dd.MM.yyyy"));
+                section.SetValue("SportsGame.Begin", Credentials.CurrentSportsGame.DoingFrom.Value.ToString("dd.MM.yyyy"));
+                section.SetValue("SportsGame.End", Credentials.CurrentSportsGame.DoingTo.Value.ToString("dd.MM.yyyy"));
 
-                s.SetValue("Discipline.Name", _Discipline.Name);
+                section.SetValue("Discipline.Name", _Discipline.Name);
 
                 catList = new StringBuilder();
                 // Sorted by sex and then code, so the joined list is stable, for example "M1, M2,
@@ -78,7 +78,7 @@ namespace ObreBex.BusinessLogic.PrintObjects
                     catList.Append(disciplineCategory.CATEGORY.Code);
                 }
 
-                s.SetValue("Category.Name", catList.ToString());
+                section.SetValue("Category.Name", catList.ToString());
 
                 // Passing null as the category asks for members of the whole discipline. With
                 // grouping on, all athletes share one page instead of being split per category.
@@ -90,7 +90,7 @@ namespace ObreBex.BusinessLogic.PrintObjects
                 {
                     // Rows are written only when the template section has a repeater. A template
                     // without one yields a header-only page even when there are members.
-                    if (s.ContainsRepeater)
+                    if (section.ContainsRepeater)
                     {
                         // Tries depend on the discipline type, not the athlete, so they are loaded
                         // once before the loop and shared by every row.
@@ -99,19 +99,19 @@ namespace ObreBex.BusinessLogic.PrintObjects
                         foreach (DISCIPLINE_MEMBER disciplineMember in lDisciplineMember)
                         {
 
-                            s1 = s.Repeater.CreateSection();
+                            line = section.Repeater.CreateSection();
 
-                            s1.SetValue("Expedition.Name", disciplineMember.EXPEDITION.Name);
+                            line.SetValue("Expedition.Name", disciplineMember.EXPEDITION.Name);
                             // Surname comes first, followed by given name, separated by a single
                             // space.
-                            s1.SetValue("Sportsman.Name", disciplineMember.SPORTSMAN.Surname + " " + disciplineMember.SPORTSMAN.Name);
-                            s1.SetValue("Sportsman.StartNumber", disciplineMember.SPORTSMAN.StartNumber);
+                            line.SetValue("Sportsman.Name", disciplineMember.SPORTSMAN.Surname + " " + disciplineMember.SPORTSMAN.Name);
+                            line.SetValue("Sportsman.StartNumber", disciplineMember.SPORTSMAN.StartNumber);
 
                             // Each row gets its own freshly rendered empty tries table, because
                             // the sheet is filled in by hand during the event.
                             cellContent = ScorePO.RenderEmptyResultTable(_Discipline, lDisciplineTry);
 
-                            s1.SetValue("Sportsman.Tries", cellContent.ToString());
+                            line.SetValue("Sportsman.Tries", cellContent.ToString());
                         }
                     }
                 }
@@ -127,41 +127,41 @@ namespace ObreBex.BusinessLogic.PrintObjects
                     lDisciplineMember = DisciplineMembersBO.GetDisciplineMembers(_Discipline, disciplineCategory);
 
                     page = engine.Pages.CreatePage();
-                    s = page.Section;
+                    section = page.Section;
 
-                    s.SetValue("SportsGame.Name", Credentials.CurrentSportsGame.Name);
-                    s.SetValue("Const.DateTime", DateTime.Now.ToString());
-                    s.SetValue("SportsGame.Location", Credentials.CurrentSportsGame.Place);
-                    s.SetValue("SportsGame.Begin", Credentials.CurrentSportsGame.DoingFrom.Value.ToString("dd.MM.yyyy"));
-                    s.SetValue("SportsGame.End", Credentials.CurrentSportsGame.DoingTo.Value.ToString("dd.MM.yyyy"));
+                    section.SetValue("SportsGame.Name", Credentials.CurrentSportsGame.Name);
+                    section.SetValue("Const.DateTime", DateTime.Now.ToString());
+                    section.SetValue("SportsGame.Location", Credentials.CurrentSportsGame.Place);
+                    section.SetValue("SportsGame.Begin", Credentials.CurrentSportsGame.DoingFrom.Value.ToString("dd.MM.yyyy"));
+                    section.SetValue("SportsGame.End", Credentials.CurrentSportsGame.DoingTo.Value.ToString("dd.MM.yyyy"));
 
-                    s.SetValue("Discipline.Name", _Discipline.Name);
+                    section.SetValue("Discipline.Name", _Discipline.Name);
                     string catName = disciplineCategory.CATEGORY.Code;
                     // Same merged-category heading as the print-data path.
                     if (disciplineCategory.MERGED_CATEGORY_ID != null)
                         catName = catName + " a " + disciplineCategory.CATEGORY1.Code + " (sloučení kategorií)";
 
 
-                    s.SetValue("Category.Name", catName);
+                    section.SetValue("Category.Name", catName);
 
                     if (lDisciplineMember.Count() > 0)
                     {
-                        if (s.ContainsRepeater)
+                        if (section.ContainsRepeater)
                         {
                             lDisciplineTry = DisciplineTriesBO.GetTries(_Discipline.DISCIPLINE_TYPE);
 
                             foreach (DISCIPLINE_MEMBER disciplineMember in lDisciplineMember)
                             {
 
-                                s1 = s.Repeater.CreateSection();
+                                line = section.Repeater.CreateSection();
 
-                                s1.SetValue("Expedition.Name", disciplineMember.EXPEDITION.Name);
-                                s1.SetValue("Sportsman.Name", disciplineMember.SPORTSMAN.Surname + " " + disciplineMember.SPORTSMAN.Name);
-                                s1.SetValue("Sportsman.StartNumber", disciplineMember.SPORTSMAN.StartNumber);
+                                line.SetValue("Expedition.Name", disciplineMember.EXPEDITION.Name);
+                                line.SetValue("Sportsman.Name", disciplineMember.SPORTSMAN.Surname + " " + disciplineMember.SPORTSMAN.Name);
+                                line.SetValue("Sportsman.StartNumber", disciplineMember.SPORTSMAN.StartNumber);
 
                                 cellContent = ScorePO.RenderEmptyResultTable(_Discipline, lDisciplineTry);
 
-                                s1.SetValue("Sportsman.Tries", cellContent.ToString());
+                                line.SetValue("Sportsman.Tries", cellContent.ToString());
                             }
                         }
 
