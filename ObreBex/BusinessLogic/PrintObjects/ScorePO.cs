@@ -13,11 +13,11 @@ namespace ObreBex.BusinessLogic.PrintObjects
         /// Builds a blank grid of try cells, three per row, each showing only the try name so
         /// results can be written in by hand.
         /// </summary>
-        public static StringBuilder RenderEmptyResultTable(DISCIPLINE _Discipline, IQueryable<DISCIPLINE_TRy> lDisciplineTry)
+        public static StringBuilder RenderEmptyResultTable(DISCIPLINE discipline, IQueryable<DISCIPLINE_TRy> lDisciplineTry)
         {
             
             StringBuilder xResult = new StringBuilder();
-            var Tryes = DisciplineTriesBO.GetTries(_Discipline.DISCIPLINE_TYPE);
+            var Tryes = DisciplineTriesBO.GetTries(discipline.DISCIPLINE_TYPE);
 
             // With no tries defined for the discipline type, a non-breaking space keeps the
             // template slot from collapsing.
@@ -28,7 +28,7 @@ namespace ObreBex.BusinessLogic.PrintObjects
                 // The loop follows the Tries count on the type, not the number of rows returned,
                 // so every try number from 1 to Tries must exist in lDisciplineTry or First
                 // throws.
-                for (int i = 0; i < _Discipline.DISCIPLINE_TYPE.Tries; i++)
+                for (int i = 0; i < discipline.DISCIPLINE_TYPE.Tries; i++)
                 {
                     if (i % 3 == 0)
                     {
@@ -42,7 +42,7 @@ namespace ObreBex.BusinessLogic.PrintObjects
                     // Closes the row after every third cell or after the last try, so with 7 tries
                     // the rows hold 3, 3 and 1 cells.
                     if ((i + 1) % 3 == 0 ||
-                         (i + 1) >= _Discipline.DISCIPLINE_TYPE.Tries)
+                         (i + 1) >= discipline.DISCIPLINE_TYPE.Tries)
                     {
                         xResult.Append("    </tr>");
                     }
@@ -97,15 +97,15 @@ namespace ObreBex.BusinessLogic.PrintObjects
         /// Builds a structured two-column table for the advanced print engine, with a bold try name
         /// and an empty value cell per try.
         /// </summary>
-        public static ValueTableElement GetValueTableElement(DISCIPLINE _Discipline, IQueryable<DISCIPLINE_TRy> lDisciplineTry)
+        public static ValueTableElement GetValueTableElement(DISCIPLINE discipline, IQueryable<DISCIPLINE_TRy> lDisciplineTry)
         {
             ValueTableElement xTable = new ValueTableElement();
 
-            var xTryes = DisciplineTriesBO.GetTries(_Discipline.DISCIPLINE_TYPE);
+            var xTryes = DisciplineTriesBO.GetTries(discipline.DISCIPLINE_TYPE);
 
             if (xTryes.Count() > 0)
             {
-                for (int i = 0; i < _Discipline.DISCIPLINE_TYPE.Tries; i++)
+                for (int i = 0; i < discipline.DISCIPLINE_TYPE.Tries; i++)
                 {
                     // Each try number up to Tries must be present in lDisciplineTry or First
                     // throws.
