@@ -195,8 +195,7 @@ namespace ObreBex.BusinessLogic.PrintObjects
         }
         private string GetResultHeaderColumn(PRINTLIST printList)
         {
-            string value = EnumHelper.TranslatePrintListEvaluate(printList.Evaluate);
-            return value;
+            return EnumHelper.TranslatePrintListEvaluate(printList.Evaluate);
         }
         #endregion
     }

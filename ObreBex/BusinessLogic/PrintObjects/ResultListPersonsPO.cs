@@ -148,9 +148,7 @@ namespace ObreBex.BusinessLogic.PrintObjects
 
             // The template is saved only after all pages have been filled. The returned file name
             // is what callers print.
-            string fileName = printWriter.SaveDocument();
-
-            return fileName;
+            return printWriter.SaveDocument();
         }
         #endregion
         #region Vlastnost FormHeader

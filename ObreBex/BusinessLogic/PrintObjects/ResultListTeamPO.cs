@@ -82,8 +82,7 @@ namespace ObreBex.BusinessLogic.PrintObjects
             }
           }
 
-          StringBuilder stringBuilder = ScorePO.RenderResultTable(score);
-          repeaterSection.SetValue("Team.Tries", stringBuilder.ToString());
+          repeaterSection.SetValue("Team.Tries", ScorePO.RenderResultTable(score).ToString());
 
           // For team-score disciplines the best column is written as an empty string rather than
           // omitted, so every row keeps the same set of values.
@@ -100,8 +99,7 @@ namespace ObreBex.BusinessLogic.PrintObjects
         }
       }
 
-      string path = doc.SaveDocument();
-      return path;
+      return doc.SaveDocument();
     }
 
 

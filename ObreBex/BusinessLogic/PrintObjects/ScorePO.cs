@@ -127,7 +127,6 @@ namespace ObreBex.BusinessLogic.PrintObjects
         public static ValueTableElement GetResultTableElement(SCORE score)
         {
             ValueTableElement xTable = new ValueTableElement();
-            StringBuilder xResult = new StringBuilder();
 
             var ScoreTryes = ScoreTriesBO.GetScoreTryes(score).ToList();
 

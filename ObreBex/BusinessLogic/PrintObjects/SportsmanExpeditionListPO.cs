@@ -93,9 +93,7 @@ namespace ObreBex.BusinessLogic.PrintObjects
             }
 
 
-            string ret = pe.SaveDocument();
-
-            return ret;
+            return pe.SaveDocument();
         }
 
         #region Implementace IPrintObject

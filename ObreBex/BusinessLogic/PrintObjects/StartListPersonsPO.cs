@@ -171,8 +171,7 @@ namespace ObreBex.BusinessLogic.PrintObjects
 
             // Every page is added before saving. The returned path is the saved document, not a
             // template.
-            string attrPath = engine.SaveDocument();
-            return attrPath;
+            return engine.SaveDocument();
         }
 
         /// <summary>

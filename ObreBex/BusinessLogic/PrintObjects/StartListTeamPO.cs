@@ -106,9 +106,7 @@ namespace ObreBex.BusinessLogic.PrintObjects
                 }
             }
 
-            string outFilePath = printEngine.SaveDocument();
-
-            return outFilePath;
+            return printEngine.SaveDocument();
         }
         #endregion
 

@@ -17,9 +17,8 @@ namespace ObreBex.BusinessLogic.Printer
         public PrintEngine(string templateName)
         {
             this.TemplatePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintTemplates", templateName + ".htm");
-            string xTemplateRaw = File.ReadAllText(TemplatePath);
 
-            this.Pages = new PageCollection(xTemplateRaw);
+            this.Pages = new PageCollection(File.ReadAllText(TemplatePath));
         }
 
         /// <summary>
@@ -67,8 +66,7 @@ namespace ObreBex.BusinessLogic.Printer
 
         static string GetTMPDirecotryPath()
         {
-            var xResult = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintTMP");
-            return xResult;
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrintTMP");
         }
     }
 }
