@@ -79,10 +79,10 @@ namespace ObreBex.BusinessLogic.PrintObjects
                 case PrintListEvaluateEnum.TotalPoits:
                     // Value throws when a team has no total points, so every result row needs this
                     // column filled in this mode.
-                    value = (decimal)result.TotalPoits.Value;
+                    value = result.TotalPoits.Value;
                     break;
                 case PrintListEvaluateEnum.AveragePoints:
-                    value = (decimal)result.AveragePoints.Value;
+                    value = result.AveragePoints.Value;
                     break;
                 // Any other mode yields -1 for every row, so all rows would share place 1.
                 default:
