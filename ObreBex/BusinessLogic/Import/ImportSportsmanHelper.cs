@@ -131,9 +131,9 @@ namespace ObreBex.BusinessLogic.Import
                 return this.IsValid;
             }
            
-            var xBirthNumberValidator = BirthNumberValidator.Validate(this.SportsmanData.BirthNumber ?? "");
+            var xBirthNumberResult = BirthNumberValidator.Validate(this.SportsmanData.BirthNumber ?? "");
            
-            if (!xBirthNumberValidator.Status)
+            if (!xBirthNumberResult.Status)
             {
                 this.IsValid = false;
                 this.Message = "Rodné číslo není platné";

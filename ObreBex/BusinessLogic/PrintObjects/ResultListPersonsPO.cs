@@ -53,7 +53,7 @@ namespace ObreBex.BusinessLogic.PrintObjects
 
                 innerSection.SetValue("Discipline.Name", _Discipline.Name);
 
-                string _category = "";
+                string categoryCodes = "";
                 // The code list is ordered by sex, then by code, and joined with ", ", so codes
                 // "M1" and "M2" give "M1, M2". With no enabled categories the label stays empty.
                 foreach (DISCIPLINE_CATEGORy category in
@@ -62,12 +62,12 @@ namespace ObreBex.BusinessLogic.PrintObjects
                     orderby c.CATEGORY.Sex, c.CATEGORY.Code
                     select c)
                 {
-                    if (_category != "")
-                        _category += ", ";
-                    _category += category.CATEGORY.Code;
+                    if (categoryCodes != "")
+                        categoryCodes += ", ";
+                    categoryCodes += category.CATEGORY.Code;
                 }
 
-                innerSection.SetValue("Category.Name", _category);
+                innerSection.SetValue("Category.Name", categoryCodes);
 
                 // In the grouped branch no category is passed. Only scores with a Sequence (rank)
                 // are printed, so unranked entries never appear.
@@ -185,20 +185,20 @@ namespace ObreBex.BusinessLogic.PrintObjects
                 // lists every enabled code.
                 sportsGameElement.DataCollection.Add(dataElement);
 
-                string _category = "";
+                string categoryCodes = "";
                 foreach (DISCIPLINE_CATEGORy category in
                     from c in DisciplineCategoryBO.GetCategories(_Discipline)
                     where c.Enabled
                     orderby c.CATEGORY.Sex, c.CATEGORY.Code
                     select c)
                 {
-                    if (_category != "")
-                        _category += ", ";
-                    _category += category.CATEGORY.Code;
+                    if (categoryCodes != "")
+                        categoryCodes += ", ";
+                    categoryCodes += category.CATEGORY.Code;
                 }
 
                 dataElement.DataSpecificHeader.Add(new HeaderItemElement() { Item = "Disciplína", Value = _Discipline.Name });
-                dataElement.DataSpecificHeader.Add(new HeaderItemElement() { Item = "Kategorie", Value = _category });
+                dataElement.DataSpecificHeader.Add(new HeaderItemElement() { Item = "Kategorie", Value = categoryCodes });
                 
 
                 // The widths add up to 100%. The order of these six columns must match the order

@@ -90,11 +90,11 @@ namespace ObreBex.BusinessLogic.PrintObjects
                         // number them the same way. The position restarts at 1 for each team.
                         foreach (var member in TeamMembersBO.GetTeamMembers(team).OrderBy(tm => tm.SPORTSMAN.Surname).ThenBy(tm => tm.SPORTSMAN.Name))
                         {
-                            Section teamMembers = teamStart.Repeater.CreateSection();
-                            teamMembers.SetValue("Team.Position", i + ".");
+                            Section memberSection = teamStart.Repeater.CreateSection();
+                            memberSection.SetValue("Team.Position", i + ".");
                             // The non-breaking space entity keeps surname and name on one line.
                             // This works only because the report output is HTML.
-                            teamMembers.SetValue("Team.MemberName", member.SPORTSMAN.Surname + "&nbsp;" + member.SPORTSMAN.Name);
+                            memberSection.SetValue("Team.MemberName", member.SPORTSMAN.Surname + "&nbsp;" + member.SPORTSMAN.Name);
                             i++;
                         }
                     }
@@ -150,18 +150,18 @@ namespace ObreBex.BusinessLogic.PrintObjects
             // postupné výpisy jednotlivých družstev
             foreach (var team in teams)
             {
-                DataItemElement dataItems = new DataItemElement();
-                dataElement.DataItems.Add(dataItems);
+                DataItemElement dataItem = new DataItemElement();
+                dataElement.DataItems.Add(dataItem);
 
                 // The order column and the last two columns stay empty so they can be filled in by
                 // hand on paper.
-                dataItems.Values.Add(new ValueItemElement() { Value = "" });
-                dataItems.Values.Add(new ValueItemElement() { Value = team.EXPEDITION.Name });
+                dataItem.Values.Add(new ValueItemElement() { Value = "" });
+                dataItem.Values.Add(new ValueItemElement() { Value = team.EXPEDITION.Name });
 
                 // The team name is the bold list header, and the members are its items, numbered
                 // from 1 per team.
                 ValueListElement memberList = new ValueListElement() { HeaderText = team.Name, FontWeight = "bold" };
-                dataItems.Values.Add(memberList);
+                dataItem.Values.Add(memberList);
 
                 // výpis členů družstva
                 int i = 1;
@@ -173,9 +173,9 @@ namespace ObreBex.BusinessLogic.PrintObjects
 
                 // The attempts column holds a nested table built from the same tries for every
                 // team.
-                dataItems.Values.Add(ScorePO.GetValueTableElement(_Discipline, tries));
-                dataItems.Values.Add(new ValueItemElement() { Value = "" });
-                dataItems.Values.Add(new ValueItemElement() { Value = "" });
+                dataItem.Values.Add(ScorePO.GetValueTableElement(_Discipline, tries));
+                dataItem.Values.Add(new ValueItemElement() { Value = "" });
+                dataItem.Values.Add(new ValueItemElement() { Value = "" });
             }
 
             return result;
