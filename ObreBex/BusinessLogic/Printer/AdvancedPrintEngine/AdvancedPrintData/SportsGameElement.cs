@@ -58,7 +58,7 @@ namespace ObreBex.BusinessLogic.Printer.AdvancedPrintEngine.AdvancedPrintData
                                 from xDataItem in xDataCollection.DataItems
                                 select new XElement("DataItem",
                                     from xValueItem in xDataItem.Values
-                                    select this.GetValueElements(xValueItem))
+                                    select this.GetValueElement(xValueItem))
                             )))
             );
             return root;
@@ -68,7 +68,7 @@ namespace ObreBex.BusinessLogic.Printer.AdvancedPrintEngine.AdvancedPrintData
         /// Returns null for a ValueItem that matches none of the three types. The enclosing
         /// DataItem then drops it silently, because null content is ignored.
         /// </summary>
-        private XElement GetValueElements(ValueItem valueItem)
+        private XElement GetValueElement(ValueItem valueItem)
         {
             XElement result = null;
 
