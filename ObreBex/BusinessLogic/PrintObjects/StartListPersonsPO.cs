@@ -69,7 +69,7 @@ namespace ObreBex.BusinessLogic.PrintObjects
 
                 catList = new StringBuilder();
                 // Sorted by sex and then code, so the joined list is stable, for example "M1, M2,
-                // Z1". The per-category branch at 104 iterates in whatever order GetCategories
+                // Z1". The per-category branch below iterates in whatever order GetCategories
                 // returns.
                 lDisciplineCategory = DisciplineCategoryBO.GetCategories(_Discipline).Where(c => c.Enabled == true).OrderBy(c => c.CATEGORY.Sex).ThenBy(c => c.CATEGORY.Code);
                 foreach (DISCIPLINE_CATEGORy disciplineCategory in lDisciplineCategory)
@@ -310,7 +310,7 @@ namespace ObreBex.BusinessLogic.PrintObjects
 
 
                         // This value sits in the tries column, fifth position, so it must stay
-                        // between the team name and the two blank best-try and points values.
+                        // between the expedition name and the two blank best-try and points values.
                         dataItem.Values.Add(ScorePO.GetValueTableElement(_Discipline, lDisciplineTry));
 
                         // The best try and points stay blank for handwriting. Both are required so
@@ -339,7 +339,7 @@ namespace ObreBex.BusinessLogic.PrintObjects
                     lDisciplineMember = DisciplineMembersBO.GetDisciplineMembers(_Discipline, disciplineCategory);
 
                     // Categories without members are skipped here, so no empty table is emitted.
-                    // The document path at 127 still creates a page with the header for an empty
+                    // GetFileToPrint still creates a page with the header for an empty
                     // category.
                     if (lDisciplineMember.Count() == 0)
                     {

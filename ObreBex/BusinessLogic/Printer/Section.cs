@@ -46,12 +46,12 @@ namespace ObreBex.BusinessLogic.Printer
             if (_ParsedData.IsFull)
             {
                 sb.Append(_ParsedData.Before);
-                // Without a repeater the whole template is taken as Inside and output as it is.
                 sb.Append(Repeater.GetCollectionHTML());
                 sb.Append(_ParsedData.After);
             }
             else
             {
+                // Without a repeater the whole template is taken as Inside and output as it is.
                 sb.Append(_ParsedData.Inside);
             }
 
