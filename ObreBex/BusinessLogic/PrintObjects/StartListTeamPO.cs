@@ -40,7 +40,7 @@ namespace ObreBex.BusinessLogic.PrintObjects
         }
         #endregion
 
-        #region IIndependPrintable implementation
+        #region IPrintObject implementation
 
         /// <summary>
         /// Creates report and returns the file path
