@@ -97,7 +97,7 @@ namespace ObreBex.SportsGame
 
         #endregion
 
-        #region GUID Events
+        #region GUI Events
 
         private void btnNew_Click(object sender, EventArgs e)
         {
