@@ -223,8 +223,10 @@ namespace ObreBex.Discipline
             {
                 // List<T> raises no change notifications, and assigning the same list instance
                 // again would not rebind. Setting null first makes the grid pick up adds and
-                // removes.
+                // removes. The list's CurrencyManager still holds the old position, which is past
+                // the end after the last row is removed; Refresh brings it back into the list.
                 dgSportsman.DataSource = null;
+                ((CurrencyManager)dgSportsman.BindingContext[_TeamMemberList]).Refresh();
                 dgSportsman.DataSource = _TeamMemberList;
             }
             else

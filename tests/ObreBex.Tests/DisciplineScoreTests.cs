@@ -6,6 +6,8 @@ using ObreBex.Core;
 using ObreBex.Core.BusinessLogic.BusinessObjects;
 using ObreBex.Core.BusinessLogic.Enums;
 using ObreBex.Core.BusinessLogic.Helpers;
+using ObreBex.Core.Security;
+using ObreBex.Discipline;
 using ObreBex.Score;
 using Xunit;
 
@@ -131,6 +133,33 @@ namespace ObreBex.Tests
             Assert.Equal(60000m, read.Single(s => s.TEAM_ID == fast.ID).Best);
             Assert.Equal(10, read.Single(s => s.TEAM_ID == fast.ID).Spots);
             Assert.Equal(7, read.Single(s => s.TEAM_ID == slow.ID).Spots);
+        }
+
+        [Fact]
+        public void TeamEditorRemovesTheLastMemberAndKeepsTheOthers()
+        {
+            DISCIPLINE discipline = NewDiscipline(DisciplineMembersEnum.PersonTeam, DisciplineMetricsEnum.TimeInSeconds, true);
+            foreach (string surname in new[] { "Novák", "Dvořák" })
+                Db.SPORTSMANs.InsertOnSubmit(new SPORTSMAN { EXPEDITION = _Expedition, CATEGORY = _CatA, Name = "S", Surname = surname, IsActive = true });
+            Db.SubmitChanges();
+            Credentials.CurrentSportsGame = discipline.SPORTSGAME;
+
+            using (var form = new frmDisciplineMembersTeamEdit(discipline))
+            {
+                form.Show();
+                var source = (DataGridView)form.Controls.Find("dgSportsmanSource", true).Single();
+                var members = (DataGridView)form.Controls.Find("dgSportsman", true).Single();
+                source.SelectAll();
+                Invoke(form, "btnAddSportsman_Click");
+                Assert.Equal(2, members.Rows.Count);
+
+                // the last row is the current one when the user clicks it before removing it
+                members.CurrentCell = members.Rows[1].Cells[0];
+                string kept = ((TEAM_MEMBER)members.Rows[0].DataBoundItem).SPORTSMAN.Surname;
+                Invoke(form, "btnRemoveSportsman_Click");
+
+                Assert.Equal(new[] { kept }, members.Rows.Cast<DataGridViewRow>().Select(r => ((TEAM_MEMBER)r.DataBoundItem).SPORTSMAN.Surname).ToArray());
+            }
         }
     }
 }
