@@ -64,6 +64,12 @@ namespace ObreBex.Tests
             return captions;
         }
 
+        /// <summary>A control of a form found by its name.</summary>
+        protected static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
         /// <summary>Calls a form's private method, such as a click handler.</summary>
         protected static void Invoke(object form, string method)
         {

@@ -147,8 +147,8 @@ namespace ObreBex.Tests
             using (var form = new frmDisciplineMembersTeamEdit(discipline))
             {
                 form.Show();
-                var source = (DataGridView)form.Controls.Find("dgSportsmanSource", true).Single();
-                var members = (DataGridView)form.Controls.Find("dgSportsman", true).Single();
+                var source = Find<DataGridView>(form, "dgSportsmanSource");
+                var members = Find<DataGridView>(form, "dgSportsman");
                 source.SelectAll();
                 Invoke(form, "btnAddSportsman_Click");
                 Assert.Equal(2, members.Rows.Count);

@@ -15,11 +15,6 @@ namespace ObreBex.Tests
     /// </summary>
     public class SportsGameTests : DatabaseFixture
     {
-        static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true).Single();
-        }
-
         static SPORTSGAME NewSportsGame(string name)
         {
             var game = new SPORTSGAME { Name = name, Place = "Brno" };
